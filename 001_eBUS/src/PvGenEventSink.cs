@@ -1,0 +1,72 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Receives notice of setting changes. OnParameterUpdate is virtual so a subclass can handle each
+/// notice.
+/// </summary>
+public class PvGenEventSink : PvGenEventSinkSwigInterface, IDisposable {
+  internal HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal PvGenEventSink(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(PvGenEventSink obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  internal static HandleRef swigRelease(PvGenEventSink obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  ~PvGenEventSink() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          eBUSDotNetPINVOKE.delete_PvGenEventSink(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  /// <summary>
+  /// Hidden from code completion. The returned HandleRef ties the interface pointer to this object,
+  /// so it stays reachable during the native call.
+  /// </summary>
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  HandleRef PvGenEventSinkSwigInterface.GetInterfaceCPtr() {
+    return new HandleRef(this, eBUSDotNetPINVOKE.PvGenEventSink_PvGenEventSinkSwigInterface_GetInterfaceCPtr(swigCPtr.Handle));
+  }
+
+  /// <summary>
+  /// The base implementation forwards to the native handler. A null parameter passes a zero
+  /// pointer.
+  /// </summary>
+  public virtual void OnParameterUpdate(PvGenParameter aParameter) {
+    eBUSDotNetPINVOKE.PvGenEventSink_OnParameterUpdate(swigCPtr, PvGenParameter.getCPtr(aParameter));
+  }
+}

@@ -1,0 +1,4 @@
+/// <summary>
+/// Raised when the device link is lost.
+/// </summary>
+public delegate void OnLinkDisconnectedHandler(PvDevice aDevice);
