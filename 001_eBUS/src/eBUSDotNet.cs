@@ -42,7 +42,7 @@ public class PvException : Exception
     {
         get
         {
-	        if ( null != mResult )
+	        if ( mResult != null )
 	        {
 		        return mResult.CodeString + ": " +  mResult.Description;
 	        }
@@ -58,7 +58,7 @@ public class PvException : Exception
     {
         get
         {
-            if (null != mResult)
+            if (mResult != null)
             {
                 return mResult;
             }

@@ -1,4 +1,3 @@
-using PvDotNet;
 
 public class eBUSDotNetReceive
 {

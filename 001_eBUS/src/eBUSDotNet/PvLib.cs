@@ -1,5 +1,3 @@
-namespace eBUSDotNet
-{
 	#region PvLibEnums
 
 	/// <summary>
@@ -421,4 +419,3 @@ namespace eBUSDotNet
 		PvUSBStatusReset				= 9,  // The device is being reset
 	};
 	#endregion PvLibEnums
-}

@@ -1,0 +1,1 @@
+public delegate void OnDeviceFoundHandler(PvInterface aInterface, PvDeviceInfo aDeviceInfo, ref bool aIgnore);

@@ -1,0 +1,4 @@
+public enum PvEncodingEnum {
+  PvEncodingNone = 0,
+  PvEncodingBraverel = 1
+}

@@ -1,0 +1,5 @@
+public enum PvGenEndianness {
+  PvGenEndiannessLittle = 0,
+  PvGenEndiannessBig = 1,
+  PvGenEndiannessUndefined = 999
+}

@@ -1,0 +1,5 @@
+public enum PvGenOpenMode {
+  PvGenOpenModeRead = 0,
+  PvGenOpenModeWrite = 1,
+  PvGenOpenModeUndefined = 999
+}

@@ -1,0 +1,5 @@
+public enum PvInterfaceType {
+  PvInterfaceTypeUnknown = 0,
+  PvInterfaceTypeNetworkAdapter = 1,
+  PvInterfaceTypeUSBHostController = 2
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_PV_GENAPI_NS__INode {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_PV_GENAPI_NS__INode(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_PV_GENAPI_NS__INode() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_PV_GENAPI_NS__INode obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  internal static HandleRef swigRelease(SWIGTYPE_p_PV_GENAPI_NS__INode obj) {
+    if (obj != null) {
+      return obj.swigCPtr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+}
