@@ -108,6 +108,16 @@ SiResult *si_result(uint32_t aCode, const std::string &aDescription) {
   return r;
 }
 
+SiResult *si_result_of(const SiResult &aResult) {
+  SiResult *r = new SiResult(aResult);
+  si_result_texts(r);
+  if (r->description.value.empty() && r->code != PV_OK) {
+    int i = si_code_index(r->code);
+    if (i >= 0) r->description.value = si_w(std::string(sCodes[i].description));
+  }
+  return r;
+}
+
 static SiResult *si_new_result(uint32_t aCode, uint32_t aOS, const char16_t *aDescription) {
   SiResult *r = new SiResult(aCode, aOS);
   si_result_texts(r);

@@ -257,6 +257,11 @@ static const struct { uint32_t type; const char *name; } sPixelNames[] = {
   { 0x0140011Fu, "Data64f" },
 };
 
+const char *si_pixel_type_name(uint32_t aType) {
+  for (auto &e : sPixelNames) if (e.type == aType) return e.name;
+  return nullptr;
+}
+
 static const char *si_pixel_name(uint32_t aType) {
   for (auto &e : sPixelNames) if (e.type == aType) return e.name;
   return nullptr;

@@ -51,6 +51,8 @@ inline char16_t *si_ret(const std::string &s) { return si_ret(si_w(s)); }
 
 // A new result object that the managed wrapper owns and deletes.
 SiResult *si_result(uint32_t aCode, const std::string &aDescription = "");
+// The same, copied from a result held by value (its texts filled in as a new result's are).
+SiResult *si_result_of(const SiResult &aResult);
 const char *si_code_name(uint32_t aCode);
 
 // SWIG callbacks registered by each P/Invoke class's helpers.

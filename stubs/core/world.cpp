@@ -1,0 +1,30 @@
+// Stand-in for the native SDK: the in-process network registry of devices.
+#include "world.h"
+
+SiWorld &SiWorld::Get() {
+  static SiWorld sWorld;
+  return sWorld;
+}
+
+void SiWorld::Add(SiDeviceEntry *aDevice) {
+  std::lock_guard<std::recursive_mutex> g(lock);
+  devices.push_back(aDevice);
+}
+
+void SiWorld::Remove(SiDeviceEntry *aDevice) {
+  std::lock_guard<std::recursive_mutex> g(lock);
+  for (auto it = devices.begin(); it != devices.end(); ++it) {
+    if (*it == aDevice) { devices.erase(it); break; }
+  }
+}
+
+SiDeviceEntry *SiWorld::FindByMAC(const wstr &aMAC) {
+  std::lock_guard<std::recursive_mutex> g(lock);
+  for (auto *d : devices) if (d->mac == aMAC) return d;
+  return nullptr;
+}
+
+void SiWorld::LoadSettings() {
+  std::lock_guard<std::recursive_mutex> g(lock);
+  settingsLoaded = true;
+}

@@ -1,0 +1,222 @@
+// Stand-in for the native SDK: stream sources. Each method calls the managed override when its
+// slot holds one, and the native behaviour otherwise. The native default source makes a test
+// pattern that follows its width, height and pixel type.
+#include "edge.h"
+
+void SiDirector::Connect(const std::vector<int> &aSlots, void **aDelegates) {
+  for (size_t i = 0; i < aSlots.size(); i++) slot[aSlots[i]] = aDelegates[i];
+}
+
+SiResult si_take(void *aResult) {
+  if (!aResult) return SiResult(PV_OK);
+  return *static_cast<SiResult *>(aResult);
+}
+
+// Register sink
+SiResult SiRegisterSink::PreRead(SiRegister *r) { auto f = Slot<void *(*)(void *)>(SI_PreRead); return f ? si_take(f(r)) : SiResult(PV_OK); }
+void SiRegisterSink::PostRead(SiRegister *r) { auto f = Slot<void (*)(void *)>(SI_PostRead); if (f) f(r); }
+SiResult SiRegisterSink::PreWrite(SiRegister *r) { auto f = Slot<void *(*)(void *)>(SI_PreWrite); return f ? si_take(f(r)) : SiResult(PV_OK); }
+void SiRegisterSink::PostWrite(SiRegister *r) { auto f = Slot<void (*)(void *)>(SI_PostWrite); if (f) f(r); }
+SiResult SiRegisterSink::Persist(SiRegister *r, void *s) { auto f = Slot<void *(*)(void *, void *)>(SI_Persist); return f ? si_take(f(r, s)) : SiResult(PV_OK); }
+
+SiSource::~SiSource() {
+  for (auto *b : pool) delete b;
+}
+
+#define SI_CALL0(SLOT, RET, DEF) { auto f = Slot<RET (*)()>(SLOT); return f ? f() : DEF(); }
+uint32_t SiSource::GetWidth() SI_CALL0(SI_GetWidth, uint32_t, DefGetWidth)
+uint32_t SiSource::GetHeight() SI_CALL0(SI_GetHeight, uint32_t, DefGetHeight)
+uint32_t SiSource::GetOffsetX() SI_CALL0(SI_GetOffsetX, uint32_t, DefGetOffsetX)
+uint32_t SiSource::GetOffsetY() SI_CALL0(SI_GetOffsetY, uint32_t, DefGetOffsetY)
+int SiSource::GetPixelType() SI_CALL0(SI_GetPixelType, int, DefGetPixelType)
+uint32_t SiSource::GetChunksSize() SI_CALL0(SI_GetChunksSize, uint32_t, DefGetChunksSize)
+uint32_t SiSource::GetPayloadSize() SI_CALL0(SI_GetPayloadSize, uint32_t, DefGetPayloadSize)
+int SiSource::GetScanType() SI_CALL0(SI_GetScanType, int, DefGetScanType)
+bool SiSource::GetChunkModeActive() { auto f = Slot<int (*)()>(SI_GetChunkModeActive); return f ? f() != 0 : DefGetChunkModeActive(); }
+bool SiSource::GetChunkEnable(uint32_t id) { auto f = Slot<int (*)(uint32_t)>(SI_GetChunkEnable); return f ? f(id) != 0 : DefGetChunkEnable(id); }
+void SiSource::GetWidthInfo(uint32_t *a, uint32_t *b, uint32_t *c) { auto f = Slot<void (*)(uint32_t *, uint32_t *, uint32_t *)>(SI_GetWidthInfo); if (f) f(a, b, c); else DefGetWidthInfo(a, b, c); }
+void SiSource::GetHeightInfo(uint32_t *a, uint32_t *b, uint32_t *c) { auto f = Slot<void (*)(uint32_t *, uint32_t *, uint32_t *)>(SI_GetHeightInfo); if (f) f(a, b, c); else DefGetHeightInfo(a, b, c); }
+SiResult SiSource::GetSupportedPixelType(int i, int *t) { auto f = Slot<void *(*)(int, int *)>(SI_GetSupportedPixelType); return f ? si_take(f(i, t)) : DefGetSupportedPixelType(i, t); }
+SiResult SiSource::GetSupportedChunk(int i, uint32_t *id, wstr &name) {
+  auto f = Slot<void *(*)(int, uint32_t *, void **)>(SI_GetSupportedChunk);
+  if (!f) return DefGetSupportedChunk(i, id, name);
+  void *s = nullptr;
+  SiResult r = si_take(f(i, id, &s));
+  name = s ? static_cast<SiString *>(s)->value : wstr();
+  return r;
+}
+SiResult SiSource::GetGevSCPSPacketSizeInfo(uint32_t *m) { auto f = Slot<void *(*)(uint32_t *)>(SI_GetGevSCPSPacketSizeInfo); return f ? si_take(f(m)) : DefGetGevSCPSPacketSizeInfo(m); }
+#define SI_CALLSET(NAME, SLOT, T) SiResult SiSource::NAME(T v) { auto f = Slot<void *(*)(T)>(SLOT); return f ? si_take(f(v)) : Def##NAME(v); }
+SI_CALLSET(SetWidth, SI_SetWidth, uint32_t)
+SI_CALLSET(SetHeight, SI_SetHeight, uint32_t)
+SI_CALLSET(SetOffsetX, SI_SetOffsetX, uint32_t)
+SI_CALLSET(SetOffsetY, SI_SetOffsetY, uint32_t)
+SI_CALLSET(SetPixelType, SI_SetPixelType, int)
+SI_CALLSET(SetTestPayloadFormatMode, SI_SetTestPayloadFormatMode, int)
+SiResult SiSource::SetChunkModeActive(bool v) { auto f = Slot<void *(*)(int)>(SI_SetChunkModeActive); return f ? si_take(f(v)) : DefSetChunkModeActive(v); }
+SiResult SiSource::SetChunkEnable(uint32_t id, bool v) { auto f = Slot<void *(*)(uint32_t, int)>(SI_SetChunkEnable); return f ? si_take(f(id, v)) : DefSetChunkEnable(id, v); }
+SiResult SiSource::SetGenDCStreamingMode(bool v) { auto f = Slot<void *(*)(int)>(SI_SetGenDCStreamingMode); return f ? si_take(f(v)) : DefSetGenDCStreamingMode(v); }
+void SiSource::OnOpen(const char16_t *ip, uint16_t port) { auto f = Slot<void (*)(const char16_t *, uint16_t)>(SI_OnOpen); if (f) f(ip, port); else DefOnOpen(ip, port); }
+#define SI_CALLV(NAME, SLOT) void SiSource::NAME() { auto f = Slot<void (*)()>(SLOT); if (f) f(); else Def##NAME(); }
+SI_CALLV(OnClose, SI_OnClose)
+SI_CALLV(OnStreamingStart, SI_OnStreamingStart)
+SI_CALLV(OnStreamingStop, SI_OnStreamingStop)
+SI_CALLV(PostRetrieveBufferProc, SI_PostRetrieveBufferProc)
+SI_CALLV(AbortQueuedBuffers, SI_AbortQueuedBuffers)
+SI_CALLV(SetupGenDCContainer, SI_SetupGenDCContainer)
+SI_CALLV(FireTrigger, SI_FireTrigger)
+#define SI_CALLMF(NAME, SLOT, F) void SiSource::NAME(SiRegisterMap *m, F *fa) { auto f = Slot<void (*)(void *, void *)>(SLOT); if (f) f(m, fa); else Def##NAME(m, fa); }
+SI_CALLMF(CreateRegisters, SI_CreateRegisters, SiRegisterFactory)
+SI_CALLMF(CreateGenApiFeatures, SI_CreateGenApiFeatures, SiGenApiFactory)
+SI_CALLMF(CreateTriggerSelector, SI_CreateTriggerSelector, void)
+SI_CALLMF(CreateTriggerMode, SI_CreateTriggerMode, void)
+SI_CALLMF(CreateTriggerSource, SI_CreateTriggerSource, void)
+SI_CALLMF(CreateTriggerSoftware, SI_CreateTriggerSoftware, void)
+bool SiSource::IsPayloadTypeSupported(int t) { auto f = Slot<int (*)(int)>(SI_IsPayloadTypeSupported); return f ? f(t) != 0 : DefIsPayloadTypeSupported(t); }
+void SiSource::SetMultiPartAllowed(bool v) { auto f = Slot<void (*)(int)>(SI_SetMultiPartAllowed); if (f) f(v); else DefSetMultiPartAllowed(v); }
+void SiSource::SetLargeLeaderTrailerEnabled(bool v, uint32_t m) { auto f = Slot<void (*)(int, uint32_t)>(SI_SetLargeLeaderTrailerEnabled); if (f) f(v, m); else DefSetLargeLeaderTrailerEnabled(v, m); }
+SiBuffer *SiSource::AllocBuffer() { auto f = Slot<void *(*)()>(SI_AllocBuffer); return f ? static_cast<SiBuffer *>(f()) : DefAllocBuffer(); }
+void SiSource::FreeBuffer(SiBuffer *b) { auto f = Slot<void (*)(void *)>(SI_FreeBuffer); if (f) f(b); else DefFreeBuffer(b); }
+SiResult SiSource::GetTxNumBuffersToUse(uint32_t *n) { auto f = Slot<void *(*)(uint32_t *)>(SI_GetTxNumBuffersToUse); return f ? si_take(f(n)) : DefGetTxNumBuffersToUse(n); }
+SiResult SiSource::QueueBuffer(SiBuffer *b) { auto f = Slot<void *(*)(void *)>(SI_QueueBuffer); return f ? si_take(f(b)) : DefQueueBuffer(b); }
+bool SiSource::PreQueueBufferProc() { auto f = Slot<int (*)()>(SI_PreQueueBufferProc); return f ? f() != 0 : DefPreQueueBufferProc(); }
+SiResult SiSource::RetrieveBuffer(SiBuffer **b) {
+  auto f = Slot<void *(*)(void **)>(SI_RetrieveBuffer);
+  if (!f) return DefRetrieveBuffer(b);
+  void *p = nullptr;
+  SiResult r = si_take(f(&p));
+  *b = static_cast<SiBuffer *>(p);
+  return r;
+}
+void SiSource::AssignGenDCManager(void *m) { auto f = Slot<void (*)(void *)>(SI_AssignGenDCManager); if (f) f(m); else DefAssignGenDCManager(m); }
+bool SiSource::GetGenDCStreamingMode() { auto f = Slot<int (*)()>(SI_GetGenDCStreamingMode); return f ? f() != 0 : DefGetGenDCStreamingMode(); }
+
+// Native behaviour
+static bool si_native_image(int kind) { return kind == SI_SOURCE_DEFAULT || kind == SI_SOURCE_TRIGGER; }
+
+void SiSource::DefGetWidthInfo(uint32_t *a, uint32_t *b, uint32_t *c) {
+  if (si_native_image(kind)) { *a = 4; *b = 16384; *c = 4; } else { *a = *b = 0; *c = 1; }
+}
+
+void SiSource::DefGetHeightInfo(uint32_t *a, uint32_t *b, uint32_t *c) {
+  if (si_native_image(kind)) { *a = 1; *b = 16384; *c = 1; } else { *a = *b = 0; *c = 1; }
+}
+
+uint32_t SiSource::DefGetChunksSize() {
+  if (!GetChunkModeActive()) return 0;
+  uint32_t n = 0;
+  for (auto &e : chunkEnable) if (e.second) n += 64 + 8;
+  return n;
+}
+
+uint32_t SiSource::DefGetPayloadSize() {
+  uint32_t bits = ((uint32_t)GetPixelType() >> 16) & 0xFF;
+  return (uint32_t)(((uint64_t)GetWidth() * bits + 7) / 8 * GetHeight()) + GetChunksSize();
+}
+
+static const int sDefaultPixelTypes[] = { 0x01080001 /* Mono8 */, 0x01100007 /* Mono16 */, 0x01080009 /* BayerRG8 */, 0x02180014 /* RGB8 */, 0x02100032 /* YUV422_8 */ };
+
+SiResult SiSource::DefGetSupportedPixelType(int i, int *t) {
+  if (!si_native_image(kind) || i < 0 || i >= (int)(sizeof(sDefaultPixelTypes) / sizeof(int))) return SiResult(PV_INVALID_PARAMETER);
+  *t = sDefaultPixelTypes[i];
+  return SiResult(PV_OK);
+}
+
+SiResult SiSource::DefGetSupportedChunk(int i, uint32_t *id, wstr &name) {
+  if (!si_native_image(kind) || i != 0) return SiResult(PV_INVALID_PARAMETER);
+  *id = 1;
+  name = u"SampleChunk";
+  return SiResult(PV_OK);
+}
+
+SiResult SiSource::DefSetWidth(uint32_t v) {
+  uint32_t lo, hi, inc;
+  GetWidthInfo(&lo, &hi, &inc);
+  if (v < lo || v > hi || (inc && (v - lo) % inc)) return SiResult(PV_INVALID_PARAMETER);
+  width = v;
+  return SiResult(PV_OK);
+}
+
+SiResult SiSource::DefSetHeight(uint32_t v) {
+  uint32_t lo, hi, inc;
+  GetHeightInfo(&lo, &hi, &inc);
+  if (v < lo || v > hi || (inc && (v - lo) % inc)) return SiResult(PV_INVALID_PARAMETER);
+  height = v;
+  return SiResult(PV_OK);
+}
+
+SiResult SiSource::DefSetPixelType(int v) {
+  for (int i = 0;; i++) {
+    int t = 0;
+    if (GetSupportedPixelType(i, &t).code != PV_OK) return SiResult(PV_INVALID_PARAMETER);
+    if (t == v) break;
+  }
+  pixelType = v;
+  return SiResult(PV_OK);
+}
+
+SiResult SiSource::DefSetTestPayloadFormatMode(int t) {
+  if (!IsPayloadTypeSupported(t)) return SiResult(PV_NOT_SUPPORTED);
+  testPayloadType = t;
+  return SiResult(PV_OK);
+}
+
+SiBuffer *SiSource::DefAllocBuffer() {
+  if (!si_native_image(kind)) return nullptr;
+  if (pool.size() >= bufferCount) return nullptr;
+  SiBuffer *b = new SiBuffer(SI_PAYLOAD_IMAGE);
+  delete b->Alloc(GetPayloadSize());
+  pool.push_back(b);
+  return b;
+}
+
+void SiSource::DefFreeBuffer(SiBuffer *b) {
+  for (auto it = pool.begin(); it != pool.end(); ++it) {
+    if (*it == b) { pool.erase(it); delete b; return; }
+  }
+}
+
+SiResult SiSource::DefQueueBuffer(SiBuffer *b) {
+  if (!si_native_image(kind)) return SiResult(PV_NOT_IMPLEMENTED);
+  std::lock_guard<std::mutex> g(queueLock);
+  queue.push_back(b);
+  return SiResult(PV_OK);
+}
+
+// The next queued buffer, filled with the next frame of the test pattern.
+SiResult SiSource::DefRetrieveBuffer(SiBuffer **b) {
+  if (!si_native_image(kind)) return SiResult(PV_NOT_IMPLEMENTED);
+  {
+    std::lock_guard<std::mutex> g(queueLock);
+    if (queue.empty()) { *b = nullptr; return SiResult(PV_NO_AVAILABLE_DATA); }
+    *b = queue.front();
+    queue.pop_front();
+  }
+  FillTestPattern(*b);
+  return SiResult(PV_OK);
+}
+
+void SiSource::DefAbortQueuedBuffers() {
+  std::lock_guard<std::mutex> g(queueLock);
+  queue.clear();
+}
+
+void SiSource::DefFireTrigger() {}
+
+// Byte i of line y of frame n holds (i + y + n) mod 256, whatever the pixel type: the pattern
+// follows the width, height and pixel type through the line size.
+void SiSource::FillTestPattern(SiBuffer *b) {
+  uint32_t w = GetWidth(), h = GetHeight();
+  int t = GetPixelType();
+  uint32_t line = (uint32_t)(((uint64_t)w * (((uint32_t)t >> 16) & 0xFF) + 7) / 8);
+  if (b->size < line * h) { b->operationResult = PV_BUFFER_TOO_SMALL; return; }
+  b->payloadType = SI_PAYLOAD_IMAGE;
+  b->image.width = w; b->image.height = h; b->image.pixelType = t;
+  b->image.offsetX = GetOffsetX(); b->image.offsetY = GetOffsetY();
+  b->image.paddingX = 0; b->image.paddingY = 0;
+  for (uint32_t y = 0; y < h; y++)
+    for (uint32_t i = 0; i < line; i++) b->data[(size_t)y * line + i] = (uint8_t)(i + y + frame);
+  b->acquiredSize = line * h;
+  b->operationResult = PV_OK;
+  frame++;
+}

@@ -1,0 +1,58 @@
+// Stand-in for the native SDK: the one in-process network of the stand-in's world. Every device
+// that can be found (started virtual devices, devices of the STANDIN_DEVICES file) has an entry
+// here; the receiving side finds, connects to and streams from these entries.
+#pragma once
+#include "genapi.h"
+#include "buffer.h"
+
+enum SiDeviceKind { SI_KIND_GEV = 0, SI_KIND_BRAVEREL = 1, SI_KIND_U3V = 2, SI_KIND_USB = 3 };
+
+struct SiDeviceEntry;
+
+// What a connected receiver hears from the device it is connected to.
+struct SiLinkObserver {
+  virtual ~SiLinkObserver() {}
+  virtual void OnLinkDisconnected(SiDeviceEntry *aDevice) = 0;
+  virtual void OnLinkReconnected(SiDeviceEntry *aDevice) {}
+  virtual void OnEvent(SiDeviceEntry *aDevice, uint16_t aEventID, uint16_t aChannel, uint64_t aBlockID, uint64_t aTimestamp, const uint8_t *aData, uint32_t aLength) {}
+};
+
+// What a receiver's stream channel gets from the device (frames of one stream channel).
+struct SiStreamReceiver {
+  virtual ~SiStreamReceiver() {}
+  // Fills one of the receiver's queued buffers from aFrame; false when none is queued.
+  virtual bool Deliver(SiBuffer *aFrame) = 0;
+};
+
+struct SiDeviceEntry {
+  int kind = SI_KIND_GEV;
+  wstr vendor, model, version, firmware, serial, userDefinedName, manufacturerInfo;
+  wstr mac, ip, mask = u"255.0.0.0", gateway = u"0.0.0.0", guid;
+  bool online = true;
+  bool rtp = false;
+  uint16_t rtpPort = 0;
+  SiGenParameterArray *features = nullptr;
+  std::function<uint32_t(uint64_t, uint8_t *, uint32_t)> readMemory;
+  std::function<uint32_t(uint64_t, const uint8_t *, uint32_t)> writeMemory;
+  std::function<wstr()> xml;
+  std::function<uint32_t(uint32_t, SiStreamReceiver *, const wstr &, uint16_t)> openStream;
+  std::function<void(uint32_t, SiStreamReceiver *)> closeStream;
+  std::function<void(const wstr &, uint16_t)> applicationConnect;
+  std::function<void()> applicationDisconnect;
+  std::vector<SiLinkObserver *> links;
+  std::map<std::string, std::vector<uint8_t>> files;
+  void *owner = nullptr;
+};
+
+struct SiWorld {
+  std::recursive_mutex lock;
+  std::vector<SiDeviceEntry *> devices;
+  uint32_t nextHost = 2;
+  static SiWorld &Get();
+  void Add(SiDeviceEntry *aDevice);
+  void Remove(SiDeviceEntry *aDevice);
+  SiDeviceEntry *FindByMAC(const wstr &aMAC);
+  // Loads the STANDIN_DEVICES file once.
+  void LoadSettings();
+  bool settingsLoaded = false;
+};
