@@ -2,6 +2,7 @@
 // memory (owned or attached) and the views on it (image, raw data, compressed data, chunk data).
 #pragma once
 #include "standin.h"
+#include <memory>
 
 enum : int {
   SI_PAYLOAD_IMAGE = 1, SI_PAYLOAD_RAWDATA = 2, SI_PAYLOAD_FILE = 3, SI_PAYLOAD_CHUNKDATA = 4,
@@ -80,4 +81,6 @@ struct SiBuffer : SiChunkData {
   uint8_t *Detach();
   void Free();
   uint32_t RequiredSize() const;
+  // Views made on first use by the payload types that need them (GenDC, multi-part, H.264).
+  std::shared_ptr<void> genDC, multiPart, h264;
 };

@@ -1,0 +1,94 @@
+using System;
+using Xunit;
+
+public class J08GenDCContainersTests {
+  [Fact]
+  public unsafe void ContainerBuiltInABufferReadsBackPartByPart() {
+    PvBuffer buffer = new PvBuffer(PvPayloadType.PvPayloadTypeGenDC);
+    Assert.True(buffer.Alloc(256).IsOK);
+    IPvGenericDataContainer container = buffer.GetGenDC();
+    container.GetMutableHeader().Id = 7;
+    IPvGenericDataComponent component = container[container.AddComponent(PvComponentType.PvComponentIntensity)];
+
+    IPvGenericDataPart imagePart = component[component.AddPart(PvGenDCPartType.PvGenDCPartType2D, 0)];
+    GenDCPartHeader2D image = imagePart.Get2DHeader();
+    image.Format = PvPixelType.PvPixelMono8;
+    image.SizeX = 8;
+    image.SizeY = 4;
+    image.DataSize = 32;
+    for (int i = 0; i < 32; i++) imagePart.GetDataPointer()[i] = (byte)(i * 3);
+
+    IPvGenericDataPart h264Part = component[component.AddPart(PvGenDCPartType.PvGenDCPartType2DH264, 1)];
+    GenDCPartHeaderH264 h264 = h264Part.GetH264Header();
+    h264.SizeX = 64;
+    h264.DataSize = 5;
+    h264.InfoTypeSpecific.ProfileIDC = 100;
+    h264.InfoTypeSpecific.Flags.PM = 1;
+    h264Part.GetDataPointer()[4] = 0x65;
+
+    IPvGenericDataPart chunkPart = component[component.AddPart(PvGenDCPartType.PvGenDCPartTypeMetadataGenICamChunk, 2)];
+    chunkPart.GetGenICamChunkHeader().InfoTypeSpecific = 9;
+    IPvGenDCChunkWriter writer = chunkPart.GetGenDCChunkWriter();
+    Assert.True(writer.AddChunk(0x1234, new byte[] { 1, 2, 3, 4 }, 4).IsOK);
+    Assert.True(writer.AddChunk(0x99, new byte[] { 5, 6, 7, 8, 9, 10, 11, 12 }, 8).IsOK);
+    Assert.Equal(eBUSDotNet.PV_BUFFER_TOO_SMALL, writer.AddChunk(1, new byte[200], 200).PvCode);
+
+    IPvGenericDataContainer read = buffer.GetGenDC();
+    Assert.True(read.IsValid);
+    GenDCContainerHeader header = read.GetHeader();
+    Assert.Equal(GenDCSignature.GenDCSignatureGNDC, header.Signature);
+    Assert.Equal(GenDCHeaderType.GenDCHeaderTypeContainer, header.HeaderType);
+    Assert.Equal(7ul, header.Id);
+    Assert.Equal(56u + 8 + 48 + 3 * 8 + 56 + 72 + 64, header.DescriptorSize);
+    Assert.Equal(32ul + 5 + 4 + 8 + 8 + 8, read.DataSize);
+    IPvGenericDataComponent comp = read[0];
+    Assert.Equal(PvComponentType.PvComponentIntensity, comp.TypeIDEnum);
+    Assert.Equal(3u, comp.PartCount);
+    Assert.Equal(64ul + 72, comp.GetPartHeaderOffset(0));
+    Assert.Null(comp[3]);
+
+    PvGenDCPart2DFields fields = new PvGenDCPart2DFields();
+    Assert.True(comp[0].Get2DSpecificFields(fields).IsOK);
+    Assert.Equal(4u, fields.SizeY);
+    IPvGenDCImage readImage = comp[0].GetGenDCImage();
+    Assert.Equal(PvPixelType.PvPixelMono8, readImage.PixelType);
+    Assert.Equal(32u, readImage.ImageSize);
+    for (int i = 0; i < 32; i++) Assert.Equal((byte)(i * 3), readImage.GetDataPointer()[i]);
+
+    PvGenDCPartH264Fields h264Fields = new PvGenDCPartH264Fields();
+    Assert.True(comp[1].GetH264SpecificFields(h264Fields).IsOK);
+    Assert.Equal(64u, h264Fields.SizeX);
+    Assert.Equal(100, h264Fields.ProfileIDC);
+    Assert.Equal(1, h264Fields.Flags.PM);
+    Assert.Equal(PvGenDCPartType.PvGenDCPartType2DH264, comp[1].HeaderTypeEnum);
+    Assert.Equal(32ul, comp[1].DataOffset);
+    Assert.Equal(0x65, comp[1].GetDataPointer()[4]);
+    Assert.Null(comp[1].GetGenDCImage());
+
+    PvGenDCPartMetadataFields metadata = new PvGenDCPartMetadataFields();
+    Assert.True(comp[2].GetMetadataSpecificFields(metadata).IsOK);
+    Assert.Equal(9ul, metadata.InfoTypeSpecific);
+    IPvGenDCChunkData chunks = comp[2].GetGenDCChunkData();
+    Assert.Equal(2u, chunks.ChunkCount);
+    Assert.True(chunks.GetChunkIDByIndex(1, out uint id).IsOK);
+    Assert.Equal(0x99u, id);
+    Assert.Equal(4u, chunks.GetChunkSizeByID(0x1234));
+    Assert.Equal(8, chunks.GetChunkRawDataByID(0x99)[3]);
+  }
+
+  [Fact]
+  public unsafe void H264AccessUnitKeepsItsNALUnits() {
+    PvBuffer buffer = new PvBuffer(PvPayloadType.PvPayloadTypeH264);
+    IPvH264AccessUnit unit = buffer.GetH264AccessUnit();
+    Assert.True(unit.Alloc(64).IsOK);
+    Assert.True(unit.AddNAL(new byte[] { 0x67, 0x42, 0x00, 0x1E }, 4).IsOK);
+    Assert.True(unit.AddNAL(new byte[] { 0x65, 0x88, 0x80 }, 3).IsOK);
+    Assert.Equal(2u, unit.NALCount);
+    Assert.Equal(15u, unit.NALDataSize);
+    Assert.True(unit.HasSPS());
+    Assert.True(unit.GetNALPtr(1, out byte* nal, out uint length).IsOK);
+    Assert.Equal(3u, length);
+    Assert.Equal(0x88, nal[1]);
+    Assert.False(unit.GetNALPtr(2, out nal, out length).IsOK);
+  }
+}
