@@ -1,9 +1,13 @@
 // Stand-in for the native SDK: pixel conversion (PvBufferConverter, its RGB filter, the sparse
-// colour filter converter) (job J19). Pixels are decoded to RGB at the source's depth, filtered,
-// then encoded.
+// colour filter converter) and image files (PvBufferWriter) (jobs J19, J20). Pixels are decoded
+// to RGB at the source's depth, filtered, then encoded; PNG and TIFF go through libpng and libtiff.
 #include "buffer.h"
 #include <algorithm>
 #include <cmath>
+#include <cstdio>
+#include <png.h>
+#include <tiffio.h>
+#include <sys/stat.h>
 
 extern SiSwigModule gSwigReceive;
 SI_EXPORT void *CSharp_PvImage_Alloc__SWIG_3(void *p, uint32_t w, uint32_t h, int t);
@@ -370,3 +374,111 @@ SI_EXPORT void CSharp_PvTruesenseConverter_HighLumaNoise_set(void *p, float v) {
 SI_EXPORT float CSharp_PvTruesenseConverter_HighLumaNoise_get(void *p) { return T(p)->highNoise; }
 SI_EXPORT void CSharp_PvTruesenseConverter_LowLumaNoise_set(void *p, float v) { T(p)->lowNoise = v; }
 SI_EXPORT float CSharp_PvTruesenseConverter_LowLumaNoise_get(void *p) { return T(p)->lowNoise; }
+
+// PvBufferWriter: raw bytes as they are; BMP (24-bit, written here), PNG and TIFF of the image,
+// converted first through the writer's converter to Mono8, Mono16 or RGB8 as the format needs.
+struct SiWriter {
+  SiConverter converter;
+};
+
+enum { SI_BMP = 0, SI_RAW = 1, SI_TIFF = 2, SI_PNG = 3, SI_PTC_RAW = 4 };
+
+static uint32_t si_write_bmp(const SiImage &im, FILE *fp) {
+  uint32_t row = (im.width * 3 + 3) & ~3u, size = 54 + row * im.height;
+  uint8_t h[54] = { 'B', 'M' };
+  auto put = [&](int at, uint32_t v, int n) { for (int i = 0; i < n; i++) h[at + i] = (uint8_t)(v >> (8 * i)); };
+  put(2, size, 4); put(10, 54, 4); put(14, 40, 4); put(18, im.width, 4); put(22, im.height, 4);
+  put(26, 1, 2); put(28, 24, 2); put(34, row * im.height, 4); put(38, 2835, 4); put(42, 2835, 4);
+  bool ok = fwrite(h, 1, 54, fp) == 54;
+  std::vector<uint8_t> line(row, 0);
+  for (uint32_t y = im.height; ok && y-- > 0;) {  // bottom-up
+    memcpy(line.data(), im.Data() + (size_t)y * im.LineSize(), im.width * 3);
+    ok = fwrite(line.data(), 1, row, fp) == row;
+  }
+  return ok ? PV_OK : PV_FILE_ERROR;
+}
+
+static uint32_t si_write_png(const SiImage &im, const char *aPath) {
+  png_image p;
+  memset(&p, 0, sizeof p);
+  p.version = PNG_IMAGE_VERSION;
+  p.width = im.width;
+  p.height = im.height;
+  bool wide = si_fmt(im.pixelType)->bits == 16;
+  p.format = (si_fmt(im.pixelType)->kind == K_MONO ? PNG_FORMAT_GRAY : PNG_FORMAT_RGB) | (wide ? PNG_FORMAT_FLAG_LINEAR : 0);
+  int ok = png_image_write_to_file(&p, aPath, 0, im.Data(), (png_int_32)(im.LineSize() / (wide ? 2 : 1)), nullptr);
+  png_image_free(&p);
+  return ok ? PV_OK : PV_CANNOT_OPEN_FILE;
+}
+
+static uint32_t si_write_tiff(const SiImage &im, const char *aPath) {
+  TIFFSetErrorHandler(nullptr);
+  TIFFSetWarningHandler(nullptr);
+  TIFF *t = TIFFOpen(aPath, "w");
+  if (!t) return PV_CANNOT_OPEN_FILE;
+  const Fmt *f = si_fmt(im.pixelType);
+  int samples = f->kind == K_MONO ? 1 : 3;
+  TIFFSetField(t, TIFFTAG_IMAGEWIDTH, im.width);
+  TIFFSetField(t, TIFFTAG_IMAGELENGTH, im.height);
+  TIFFSetField(t, TIFFTAG_SAMPLESPERPIXEL, samples);
+  TIFFSetField(t, TIFFTAG_BITSPERSAMPLE, f->bits);
+  TIFFSetField(t, TIFFTAG_PHOTOMETRIC, samples == 1 ? PHOTOMETRIC_MINISBLACK : PHOTOMETRIC_RGB);
+  TIFFSetField(t, TIFFTAG_PLANARCONFIG, PLANARCONFIG_CONTIG);
+  TIFFSetField(t, TIFFTAG_COMPRESSION, COMPRESSION_NONE);
+  TIFFSetField(t, TIFFTAG_ROWSPERSTRIP, im.height);
+  bool ok = true;
+  for (uint32_t y = 0; ok && y < im.height; y++) ok = TIFFWriteScanline(t, im.Data() + (size_t)y * im.LineSize(), y, 0) == 1;
+  TIFFClose(t);
+  return ok ? PV_OK : PV_FILE_ERROR;
+}
+
+static uint32_t si_write_raw(SiBuffer *b, FILE *fp) {
+  const uint8_t *data = b->data;
+  uint64_t n = b->payloadType == SI_PAYLOAD_IMAGE ? b->image.ImageSize() : b->payloadType == SI_PAYLOAD_RAWDATA ? b->raw.payloadLength
+    : b->payloadType == SI_PAYLOAD_COMPRESSED ? b->compressed.payloadLength : b->size;
+  if (!data || n > b->size) return PV_INVALID_PARAMETER;
+  return fwrite(data, 1, n, fp) == n ? PV_OK : PV_FILE_ERROR;
+}
+
+static SiResult *si_write_file(SiWriter *w, SiBuffer *b, const char16_t *aName, int aType, uint32_t *aWritten) {
+  if (aWritten) *aWritten = 0;
+  if (!aName) { gSwigReceive.ArgumentNull("null string", "aFilename"); return nullptr; }
+  if (!b) return si_result(PV_INVALID_PARAMETER, "No buffer was given.");
+  if (aType < SI_BMP || aType > SI_PTC_RAW) return si_result(PV_INVALID_PARAMETER, "Unknown file format.");
+  std::string path = si_a(si_w(aName));
+  SiBuffer converted;
+  SiImage *im = &b->image;
+  if (aType == SI_BMP || aType == SI_PNG || aType == SI_TIFF) {
+    if (b->payloadType != SI_PAYLOAD_IMAGE) return si_result(PV_INVALID_PARAMETER, "The buffer does not hold an image.");
+    const Fmt *f = si_fmt(im->pixelType);
+    int want = aType == SI_BMP ? 0x02180015 : !f || f->kind != K_MONO ? 0x02180014 : f->bits == 8 ? 0x01080001 : 0x01100007;
+    if (im->pixelType != want || im->paddingX) {
+      converted.image.pixelType = want;
+      SiResult *r = si_convert(&w->converter, im, &converted, true, false);
+      if (r->code != PV_OK) return r;
+      delete r;
+      im = &converted.image;
+    }
+  }
+  uint32_t code;
+  if (aType == SI_PNG) code = si_write_png(*im, path.c_str());
+  else if (aType == SI_TIFF) code = si_write_tiff(*im, path.c_str());
+  else {
+    FILE *fp = fopen(path.c_str(), "wb");
+    if (!fp) return si_result(PV_CANNOT_OPEN_FILE, "The file cannot be opened for writing: " + path);
+    code = aType == SI_BMP ? si_write_bmp(*im, fp) : si_write_raw(b, fp);
+    if (fclose(fp) != 0 && code == PV_OK) code = PV_FILE_ERROR;
+  }
+  if (code != PV_OK) return si_result(code, "The file cannot be written: " + path);
+  struct stat st;
+  if (aWritten && stat(path.c_str(), &st) == 0) *aWritten = (uint32_t)st.st_size;
+  return si_result(PV_OK);
+}
+
+static SiWriter *W(void *p) { return si_obj<SiWriter>(p); }
+SI_EXPORT void *CSharp_new_PvBufferWriter() { return new SiWriter(); }
+SI_EXPORT void CSharp_delete_PvBufferWriter(void *p) { delete W(p); }
+SI_EXPORT void *CSharp_PvBufferWriter_Store__SWIG_0(void *p, void *b, const char16_t *n, int t, uint32_t *w) { return si_write_file(W(p), si_obj<SiBuffer>(b), n, t, w); }
+SI_EXPORT void *CSharp_PvBufferWriter_Store__SWIG_1(void *p, void *b, const char16_t *n, int t) { return si_write_file(W(p), si_obj<SiBuffer>(b), n, t, nullptr); }
+SI_EXPORT void *CSharp_PvBufferWriter_Store__SWIG_2(void *p, void *b, const char16_t *n) { return si_write_file(W(p), si_obj<SiBuffer>(b), n, SI_BMP, nullptr); }
+SI_EXPORT void *CSharp_PvBufferWriter_Converter_get(void *p) { return &W(p)->converter; }
