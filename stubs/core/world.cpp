@@ -9,6 +9,18 @@ SiWorld &SiWorld::Get() {
 void SiWorld::Add(SiDeviceEntry *aDevice) {
   std::lock_guard<std::recursive_mutex> g(lock);
   devices.push_back(aDevice);
+  std::vector<SiLinkObserver *> back;
+  for (auto it = waiting.begin(); it != waiting.end();) {
+    if (it->first == aDevice->mac) { back.push_back(it->second); it = waiting.erase(it); } else ++it;
+  }
+  for (auto *o : back) o->OnLinkReconnected(aDevice);
+}
+
+void SiWorld::Forget(SiLinkObserver *aObserver) {
+  std::lock_guard<std::recursive_mutex> g(lock);
+  for (auto it = waiting.begin(); it != waiting.end();) {
+    if (it->second == aObserver) it = waiting.erase(it); else ++it;
+  }
 }
 
 void SiWorld::Remove(SiDeviceEntry *aDevice) {
@@ -24,7 +36,3 @@ SiDeviceEntry *SiWorld::FindByMAC(const wstr &aMAC) {
   return nullptr;
 }
 
-void SiWorld::LoadSettings() {
-  std::lock_guard<std::recursive_mutex> g(lock);
-  settingsLoaded = true;
-}

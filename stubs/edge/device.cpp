@@ -112,6 +112,19 @@ SiResult SiDevice::Start(const char16_t *aMAC, const char16_t *aIP) {
     }
     return (uint32_t)PV_OK;
   };
+  entry.applicationConnect = [this](const wstr &aIP, uint16_t aPort) {
+    statistics.sessionsOpened++;
+    std::vector<SiDeviceEventSink *> k = sinks;
+    for (auto *e : k) {
+      auto f = reinterpret_cast<void (*)(void *, const char16_t *, uint16_t, void *)>(e->slot[0]);
+      if (f) f(this, aIP.c_str(), aPort, nullptr);
+    }
+  };
+  entry.applicationDisconnect = [this]() {
+    statistics.sessionsClosed++;
+    std::vector<SiDeviceEventSink *> k = sinks;
+    for (auto *e : k) { auto f = reinterpret_cast<SiSinkDevice>(e->slot[2]); if (f) f(this); }
+  };
   started = true;
   SiWorld::Get().Add(&entry);
   NotifyControlChannelStart();
@@ -123,6 +136,8 @@ SiResult SiDevice::Stop() {
   SiWorld::Get().Remove(&entry);
   entry.online = false;
   std::vector<SiLinkObserver *> l = entry.links;
+  entry.links.clear();
+  entry.controller = nullptr;
   for (auto *o : l) o->OnLinkDisconnected(&entry);
   started = false;
   NotifyControlChannelStop();
@@ -423,3 +438,46 @@ SI_SINK1(OnDeviceResetNetwork, 5)
   SI_EXPORT void CSharp_IPvVirtualDeviceGEVEventSink_##N(void *p, void *d, void *f2) { auto f = reinterpret_cast<SiSinkFactory>(E(p)->slot[K]); if (f) f(d, f2); }
 SI_SINK2(OnCreateCustomRegisters, 6)
 SI_SINK2(OnCreateCustomGenApiFeatures, 7)
+
+// A device of the STANDIN_DEVICES file (U3V, USB, legacy protocol): it runs like a virtual device
+// with a default test-pattern source and the identity its line gives.
+SI_EXPORT void si_edge_simulate(const std::map<std::string, std::string> &f) {
+  static uint32_t sNext = 1;
+  auto get = [&f](const char *k) { auto it = f.find(k); return it == f.end() ? wstr() : si_w(it->second); };
+  std::string kind = f.count("Kind") ? f.at("Kind") : "";
+  int k = kind == "U3V" ? SI_KIND_U3V : kind == "USB" ? SI_KIND_USB : kind == "BraverelProtocol" ? SI_KIND_BRAVEREL : -1;
+  if (k < 0) return;
+  wstr id = k == SI_KIND_BRAVEREL ? get("MAC") : get("GUID");
+  if (id.empty()) {
+    char g[32];
+    snprintf(g, sizeof g, "%016X", 0x5354414E44490000u + sNext);
+    id = si_w(std::string(g));
+  }
+  {
+    SiWorld &w = SiWorld::Get();
+    std::lock_guard<std::recursive_mutex> g(w.lock);
+    for (auto *e : w.devices) if (e->guid == id || (k == SI_KIND_BRAVEREL && e->mac == id)) return;
+  }
+  SiDevice *d = new SiDevice();
+  SiSource *s = new SiSource();
+  s->kind = SI_SOURCE_DEFAULT;
+  s->device = d;
+  d->sources.push_back(s);
+  d->info.manufacturer.value = get("Vendor");
+  d->info.model.value = get("Model");
+  d->info.serial.value = get("Serial");
+  d->info.version.value = get("Version");
+  d->userID = get("UserDefinedName");
+  char mac[32];
+  snprintf(mac, sizeof mac, "02:53:00:00:%02x:%02x", (sNext >> 8) & 0xFF, sNext & 0xFF);
+  sNext++;
+  wstr m = k == SI_KIND_BRAVEREL && !get("MAC").empty() ? get("MAC") : si_w(std::string(mac));
+  wstr ip = get("IP");
+  if (d->Start(m.c_str(), ip.empty() ? nullptr : ip.c_str()).code != PV_OK) { delete d; return; }
+  d->entry.kind = k;
+  if (k != SI_KIND_BRAVEREL) {
+    d->entry.guid = id;
+    d->entry.ip.clear();
+    d->entry.mac.clear();
+  }
+}

@@ -40,6 +40,7 @@ struct SiDeviceEntry {
   std::function<void(const wstr &, uint16_t)> applicationConnect;
   std::function<void()> applicationDisconnect;
   std::vector<SiLinkObserver *> links;
+  void *controller = nullptr;  // the receiver holding control access
   std::map<std::string, std::vector<uint8_t>> files;
   void *owner = nullptr;
 };
@@ -47,12 +48,14 @@ struct SiDeviceEntry {
 struct SiWorld {
   std::recursive_mutex lock;
   std::vector<SiDeviceEntry *> devices;
+  // Receivers whose device went away, by the MAC (or GUID) it had; they hear when it comes back.
+  std::vector<std::pair<wstr, SiLinkObserver *>> waiting;
   uint32_t nextHost = 2;
   static SiWorld &Get();
   void Add(SiDeviceEntry *aDevice);
   void Remove(SiDeviceEntry *aDevice);
   SiDeviceEntry *FindByMAC(const wstr &aMAC);
-  // Loads the STANDIN_DEVICES file once.
+  void Forget(SiLinkObserver *aObserver);
+  // Starts the devices of the STANDIN_DEVICES file that are not running yet.
   void LoadSettings();
-  bool settingsLoaded = false;
 };

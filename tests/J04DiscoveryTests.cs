@@ -1,0 +1,53 @@
+using System;
+using System.IO;
+using Xunit;
+
+[Collection("Network")]
+public class J04DiscoveryTests {
+  [Fact]
+  public void FindsAStartedVirtualDeviceAndTheDevicesOfTheSettingsFile() {
+    string settings = Environment.GetEnvironmentVariable("STANDIN_DEVICES");
+    File.WriteAllText(settings, "# simulated devices\nU3V;Vendor=Acme;Model=U3 Cam;Serial=0042;GUID=A0B1C2D3E4F50001\n\nUSB;Vendor=Acme;Model=Old Cam;Serial=0007\n");
+    PvSoftDeviceGEV device = new PvSoftDeviceGEV();
+    device.GetInfo().ModelName = "X";
+    device.GetInfo().SerialNumber = "SN-4";
+    device.AddStream(new PvStreamingChannelSourceDefault());
+    Assert.True(device.Start("02:00:00:00:04:01").IsOK);
+    try {
+      PvSystem system = new PvSystem();
+      Assert.True(system.Find().IsOK);
+      PvNetworkAdapter adapter = system.GetInterface(0) as PvNetworkAdapter;
+      Assert.NotNull(adapter);
+      Assert.Equal("127.0.0.1", adapter.GetIPAddress(0));
+      Assert.Equal(PvInterfaceType.PvInterfaceTypeUSBHostController, system.GetInterface(1).Type);
+
+      PvDeviceInfoGEV gev = null;
+      PvDeviceInfoU3V u3v = null;
+      PvDeviceInfoUSB usb = null;
+      for (uint i = 0; i < system.DeviceCount; i++) {
+        PvDeviceInfo info = system.GetDeviceInfo(i);
+        if (info is PvDeviceInfoGEV && ((PvDeviceInfoGEV)info).MACAddress == "02:00:00:00:04:01") gev = (PvDeviceInfoGEV)info;
+        else if (info is PvDeviceInfoU3V) u3v = (PvDeviceInfoU3V)info;
+        else if (info is PvDeviceInfoUSB) usb = (PvDeviceInfoUSB)info;
+      }
+      Assert.NotNull(gev);
+      Assert.Equal("X", gev.ModelName);
+      Assert.StartsWith("127.", gev.IPAddress);
+      Assert.Equal("lo", gev.GetInterface().Name);
+      Assert.False(gev.IsLicenseValid);
+      Assert.Contains("No licence", gev.LicenseMessage);
+      Assert.Equal("U3 Cam", u3v.ModelName);
+      Assert.Equal("A0B1C2D3E4F50001", u3v.DeviceGUID);
+      Assert.Equal("0007", usb.SerialNumber);
+
+      PvDeviceInfo found;
+      Assert.True(system.FindDevice("SN-4", out found).IsOK);
+      Assert.Equal(gev.IPAddress, found.ConnectionID);
+      Assert.Equal(eBUSDotNet.PV_NOT_FOUND, system.FindDevice("no-such-device", out found).PvCode);
+      Assert.Null(found);
+    } finally {
+      device.Stop();
+      File.Delete(settings);
+    }
+  }
+}
