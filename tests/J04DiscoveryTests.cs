@@ -40,6 +40,17 @@ public class J04DiscoveryTests {
       Assert.Equal("A0B1C2D3E4F50001", u3v.DeviceGUID);
       Assert.Equal("0007", usb.SerialNumber);
 
+      System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+      system.OnDeviceFound += (PvInterface aInterface, PvDeviceInfo aInfo, ref bool aIgnore) => {
+        seen.Add(aInterface.Name + "/" + aInfo.ModelName);
+        aIgnore = aInfo.ModelName == "Old Cam";
+      };
+      uint before = system.DeviceCount;
+      Assert.True(system.Find().IsOK);
+      Assert.Contains("lo/X", seen);
+      Assert.Contains("USB host controller/Old Cam", seen);
+      Assert.Equal(before - 1, system.DeviceCount);
+
       PvDeviceInfo found;
       Assert.True(system.FindDevice("SN-4", out found).IsOK);
       Assert.Equal(gev.IPAddress, found.ConnectionID);

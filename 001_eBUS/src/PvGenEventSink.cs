@@ -69,4 +69,27 @@ public class PvGenEventSink : PvGenEventSinkSwigInterface, IDisposable {
   public virtual void OnParameterUpdate(PvGenParameter aParameter) {
     eBUSDotNetPINVOKE.PvGenEventSink_OnParameterUpdate(swigCPtr, PvGenParameter.getCPtr(aParameter));
   }
+
+  public PvGenEventSink() : this(eBUSDotNetPINVOKE.new_PvGenEventSink(), true) {
+    SwigDirectorConnect();
+  }
+
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("OnParameterUpdate", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegatePvGenEventSink_0(SwigDirectorMethodOnParameterUpdate);
+    eBUSDotNetPINVOKE.PvGenEventSink_director_connect(swigCPtr, swigDelegate0);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(PvGenEventSink));
+  }
+
+  private void SwigDirectorMethodOnParameterUpdate(IntPtr aParameter) {
+    OnParameterUpdate((aParameter == IntPtr.Zero) ? null : new PvGenParameter(aParameter, false));
+  }
+
+  private SwigDelegatePvGenEventSink_0 swigDelegate0;
+  private static Type[] swigMethodTypes0 = new Type[] { typeof(PvGenParameter) };
+  internal delegate void SwigDelegatePvGenEventSink_0(IntPtr aParameter);
 }

@@ -261,11 +261,14 @@ public class PvGenParameter : IDisposable {
       return (_name == IntPtr.Zero) ? "" : _name_pvstr.Unicode; 
     }
   }
+  private OnParameterUpdateHandler mOnParameterUpdate;
+  private PvGenEventSinkImpl mEventSink;
   public event OnParameterUpdateHandler OnParameterUpdate {
     add {
+      if (mEventSink == null) { mEventSink = new PvGenEventSinkImpl(p => mOnParameterUpdate?.Invoke(p)); RegisterEventSink(mEventSink); }
+      mOnParameterUpdate += value;
     }
-    remove {
-    }
+    remove { mOnParameterUpdate -= value; }
   }
 
 

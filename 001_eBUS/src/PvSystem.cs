@@ -169,11 +169,18 @@ public class PvSystem : IDisposable {
     } 
   }
 
+  private OnDeviceFoundHandler mOnDeviceFound;
+  private PvSystemEventSinkImpl mEventSink;
   public event OnDeviceFoundHandler OnDeviceFound {
       add{
+        if (mEventSink == null) { mEventSink = new PvSystemEventSinkImpl(this); RegisterEventSink(mEventSink); }
+        mOnDeviceFound += value;
       }
-      remove{
-      }
+      remove{ mOnDeviceFound -= value; }
+  }
+
+  internal void RaiseDeviceFound(PvInterface aInterface, PvDeviceInfo aDeviceInfo, ref bool aIgnore) {
+    mOnDeviceFound?.Invoke(aInterface, aDeviceInfo, ref aIgnore);
   }
 
 }

@@ -52,6 +52,7 @@ public class PvSystemEventSink : IDisposable {
   }
 
   public PvSystemEventSink() : this(eBUSDotNetPINVOKE.new_PvSystemEventSink(), true) {
+    SwigDirectorConnect();
   }
 
   /// <summary>
@@ -61,5 +62,24 @@ public class PvSystemEventSink : IDisposable {
   public virtual void OnDeviceFound(PvInterface aInterface, PvDeviceInfo aDeviceInfo, out bool aIgnore) {
     eBUSDotNetPINVOKE.PvSystemEventSink_OnDeviceFound(swigCPtr, PvInterface.getCPtr(aInterface), PvDeviceInfo.getCPtr(aDeviceInfo), out aIgnore);
   }
+
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("OnDeviceFound", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegatePvSystemEventSink_0(SwigDirectorMethodOnDeviceFound);
+    eBUSDotNetPINVOKE.PvSystemEventSink_director_connect(swigCPtr, swigDelegate0);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(PvSystemEventSink));
+  }
+
+  private void SwigDirectorMethodOnDeviceFound(IntPtr aInterface, IntPtr aDeviceInfo, out bool aIgnore) {
+    OnDeviceFound((aInterface == IntPtr.Zero) ? null : eBUSDotNetPINVOKE.PvInterfaceInstantiateConcreteObject(aInterface, false), (aDeviceInfo == IntPtr.Zero) ? null : eBUSDotNetPINVOKE.PvDeviceInfoInstantiateConcreteObject(aDeviceInfo, false), out aIgnore);
+  }
+
+  private SwigDelegatePvSystemEventSink_0 swigDelegate0;
+  private static Type[] swigMethodTypes0 = new Type[] { typeof(PvInterface), typeof(PvDeviceInfo), typeof(bool).MakeByRefType() };
+  internal delegate void SwigDelegatePvSystemEventSink_0(IntPtr aInterface, IntPtr aDeviceInfo, out bool aIgnore);
 
 }

@@ -2164,6 +2164,15 @@ internal class eBUSDotNetPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("eBUSDotNetLib64", EntryPoint="CSharp_PvDeviceInfoUSB_Status_get")]
   public static extern int PvDeviceInfoUSB_Status_get(HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("eBUSDotNetLib64", EntryPoint="CSharp_new_PvGenEventSink")]
+  public static extern global::System.IntPtr new_PvGenEventSink();
+
+  [global::System.Runtime.InteropServices.DllImport("eBUSDotNetLib64", EntryPoint="CSharp_PvGenEventSink_director_connect")]
+  public static extern void PvGenEventSink_director_connect(HandleRef jarg1, PvGenEventSink.SwigDelegatePvGenEventSink_0 delegate0);
+
+  [global::System.Runtime.InteropServices.DllImport("eBUSDotNetLib64", EntryPoint="CSharp_PvSystemEventSink_director_connect")]
+  public static extern void PvSystemEventSink_director_connect(HandleRef jarg1, PvSystemEventSink.SwigDelegatePvSystemEventSink_0 delegate0);
+
   [global::System.Runtime.InteropServices.DllImport("eBUSDotNetLib64", EntryPoint="CSharp_delete_PvSystemEventSink")]
   public static extern void delete_PvSystemEventSink(HandleRef jarg1);
 

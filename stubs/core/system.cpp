@@ -239,6 +239,7 @@ SI_EXPORT uint32_t CSharp_PvSystem_DeviceCount_get(void *p) {
 SI_EXPORT void *CSharp_new_PvSystemEventSink() { return new SiSystemSink(); }
 SI_EXPORT void CSharp_delete_PvSystemEventSink(void *p) { delete static_cast<SiSystemSink *>(p); }
 SI_EXPORT void CSharp_PvSystemEventSink_OnDeviceFound(void *p, void *i, void *d, int *ignore) { *ignore = 0; }
+SI_EXPORT void CSharp_PvSystemEventSink_director_connect(void *p, void *d) { static_cast<SiSystemSink *>(p)->slot = d; }
 
 // PvSessionInfo
 static SiSession *N(void *p) { return static_cast<SiSession *>(p); }
