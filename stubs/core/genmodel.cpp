@@ -34,11 +34,11 @@ SiGenEnumEntry *SiGenParameter::EntryByValue(int64_t aValue) {
 
 void SiGenParameter::Changed() {
   std::vector<SiGenObserver *> o = observers;
-  for (auto *s : o) s->OnParameterUpdate(this);
+  if (updatesEnabled) for (auto *s : o) s->OnParameterUpdate(this);
   if (!array) return;
   for (auto &p : array->params) {
     for (auto &n : p->invalidators) {
-      if (n == name) {
+      if (n == name && p->updatesEnabled) {
         std::vector<SiGenObserver *> po = p->observers;
         for (auto *s : po) s->OnParameterUpdate(p.get());
       }
@@ -144,6 +144,22 @@ uint32_t SiGenParameter::Execute() {
   if (!Writable()) return PV_GENERIC_ERROR;
   if (!execute) return PV_NOT_IMPLEMENTED;
   uint32_t r = execute();
+  if (r == PV_OK) Changed();
+  return r;
+}
+
+uint32_t SiGenParameter::GetRegister(uint8_t *aData, int64_t aLength) {
+  if (!Readable()) return PV_GENERIC_ERROR;
+  if (!aData || aLength <= 0 || (length > 0 && aLength > length)) return PV_INVALID_PARAMETER;
+  if (!getRegister) return PV_NOT_IMPLEMENTED;
+  return getRegister(aData, aLength);
+}
+
+uint32_t SiGenParameter::SetRegister(const uint8_t *aData, int64_t aLength) {
+  if (!Writable()) return PV_GENERIC_ERROR;
+  if (!aData || aLength <= 0 || (length > 0 && aLength > length)) return PV_INVALID_PARAMETER;
+  if (!setRegister) return PV_NOT_IMPLEMENTED;
+  uint32_t r = setRegister(aData, aLength);
   if (r == PV_OK) Changed();
   return r;
 }

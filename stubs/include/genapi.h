@@ -35,6 +35,7 @@ struct SiGenParameter {
   int nameSpace = 1;
   int cache = 0;
   bool streamable = false, persistent = false, selector = false;
+  bool updatesEnabled = true;  // false keeps its observers from hearing of changes
   uint32_t pollingTime = 0;
   int64_t min = 0, max = INT64_MAX, inc = 1;
   double fmin = -1e300, fmax = 1e300;
@@ -45,6 +46,7 @@ struct SiGenParameter {
   std::vector<SiGenParameter *> children;  // a category's features
   std::vector<SiGenObserver *> observers;
   SiGenParameterArray *array = nullptr;
+  SiString nameText;  // the name as the wrappers' Name property reads it
   // Bound by the parameter's owner; unset ones make the parameter not available.
   std::function<int64_t()> getInt;
   std::function<uint32_t(int64_t)> setInt;
@@ -79,6 +81,8 @@ struct SiGenParameter {
   uint32_t SetEnum(const wstr &aValue);
   uint32_t SetEnum(int64_t aValue);
   uint32_t Execute();
+  uint32_t GetRegister(uint8_t *aData, int64_t aLength);
+  uint32_t SetRegister(const uint8_t *aData, int64_t aLength);
   uint32_t ToString(wstr &aValue);
   uint32_t FromString(const wstr &aValue);
   void Changed();
@@ -88,6 +92,8 @@ struct SiGenParameterArray {
   std::vector<std::unique_ptr<SiGenParameter>> params;
   std::vector<std::unique_ptr<SiGenParameter>> categories;
   std::recursive_mutex lock;
+  std::vector<uint8_t> chunks;  // the data chunks attached for chunk features to read
+  bool chunksAttached = false;
   virtual ~SiGenParameterArray() {}
   SiGenParameter *Get(const wstr &aName);
   SiGenParameter *Add(const wstr &aName, int aType, const wstr &aCategory);
