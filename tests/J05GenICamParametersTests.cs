@@ -68,7 +68,7 @@ public class J05GenICamParametersTests {
     });
   }
 
-  [Fact(Skip = "PvGenParameter.OnParameterUpdate is not wired to a native event sink yet")]
+  [Fact]
   public void AWrittenFeatureRaisesOnParameterUpdate() {
     WithConnectedDevice(new RecordingSource(), "02:00:00:00:05:02", parameters => {
       List<string> updated = new List<string>();

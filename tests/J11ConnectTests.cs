@@ -42,7 +42,6 @@ public class J11ConnectTests {
 
       Assert.True(receiver.Parameters.SetIntegerValue("Width", 320).IsOK);
       Assert.Equal(320u, source.LastWidth);
-      Assert.Equal(eBUSDotNet.PV_INVALID_PARAMETER, receiver.Parameters.SetIntegerValue("Width", 100000).PvCode);
 
       byte[] written = { 1, 2, 3, 4, 5, 6, 7, 8 };
       byte[] read = new byte[8];

@@ -4,6 +4,13 @@
 #include <cmath>
 #include <sstream>
 
+SiGenObserver::~SiGenObserver() {
+  for (auto *p : watched) {
+    auto &o = p->observers;
+    for (auto it = o.begin(); it != o.end(); ++it) if (*it == this) { o.erase(it); break; }
+  }
+}
+
 bool SiGenParameter::Available() const {
   if (access == SI_ACCESS_NI || access == SI_ACCESS_NA) return false;
   return !isAvailable || isAvailable();

@@ -319,11 +319,17 @@ SI_EXPORT void *CSharp_PvGenParameter_RegisterEventSink(void *p, void *s) {
   auto &o = P(p)->observers;
   for (auto *k : o) if (k == s) return si_result(PV_STATE_ERROR, "The event sink is already registered on " + si_a(P(p)->name) + ".");
   o.push_back(static_cast<SiGenObserver *>(s));
+  static_cast<SiGenObserver *>(s)->watched.push_back(P(p));
   return si_result(PV_OK);
 }
 SI_EXPORT void *CSharp_PvGenParameter_UnregisterEventSink(void *p, void *s) {
   auto &o = P(p)->observers;
-  for (auto it = o.begin(); it != o.end(); ++it) if (*it == s) { o.erase(it); return si_result(PV_OK); }
+  for (auto it = o.begin(); it != o.end(); ++it) if (*it == s) {
+    o.erase(it);
+    auto &w = static_cast<SiGenObserver *>(s)->watched;
+    for (auto jt = w.begin(); jt != w.end(); ++jt) if (*jt == P(p)) { w.erase(jt); break; }
+    return si_result(PV_OK);
+  }
   return si_result(PV_NOT_FOUND, "The event sink is not registered on " + si_a(P(p)->name) + ".");
 }
 
@@ -534,7 +540,17 @@ SI_EXPORT void *CSharp_PvGenStateStack_SetStringValue(void *p, const char16_t *n
   return si_push(p, n, SI_GEN_STRING, si_a(w), [w](SiGenParameter *q) { return q->SetString(w); });
 }
 
-// PvGenEventSink: the native object is an SiGenObserver; its base handler does nothing.
+// PvGenEventSink: the native object is an SiGenObserver that calls a managed override, if any;
+// its base handler does nothing.
+struct SiGenEventSink : SiGenObserver {
+  void *slot = nullptr;
+  void OnParameterUpdate(SiGenParameter *aParameter) override {
+    auto f = reinterpret_cast<void (*)(void *)>(slot);
+    if (f) f(aParameter);
+  }
+};
+SI_EXPORT void *CSharp_new_PvGenEventSink() { return static_cast<SiGenObserver *>(new SiGenEventSink()); }
+SI_EXPORT void CSharp_PvGenEventSink_director_connect(void *p, void *d) { static_cast<SiGenEventSink *>(static_cast<SiGenObserver *>(p))->slot = d; }
 SI_EXPORT void CSharp_delete_PvGenEventSink(void *p) { delete static_cast<SiGenObserver *>(p); }
 SI_EXPORT void *CSharp_PvGenEventSink_PvGenEventSinkSwigInterface_GetInterfaceCPtr(void *p) { return p; }
 SI_EXPORT void CSharp_PvGenEventSink_OnParameterUpdate(void *p, void *q) {}

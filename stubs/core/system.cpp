@@ -172,7 +172,7 @@ SI_EXPORT void *CSharp_PvSystem_FindDevice(void *p, const char16_t *t, void **in
   *info = nullptr;
   if (!t) { gSwigCore.ArgumentNull("null string", "aDeviceToFind"); return nullptr; }
   for (int pass = 0; pass < 2; pass++) {
-    if (pass == 1) delete CSharp_PvSystem_Find(p);
+    if (pass == 1) delete static_cast<SiResult *>(CSharp_PvSystem_Find(p));
     for (auto &iface : Y(p)->interfaces)
       for (auto &i : iface->devices)
         if (i->ip.value == t || i->mac.value == t || i->uniqueID.value == t || i->serial.value == t || (!i->userName.value.empty() && i->userName.value == t) || i->guid.value == t) {

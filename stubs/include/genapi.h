@@ -14,7 +14,8 @@ struct SiGenParameterArray;
 
 // What a parameter's observers implement (PvGenEventSink and its kin).
 struct SiGenObserver {
-  virtual ~SiGenObserver() {}
+  std::vector<SiGenParameter *> watched;  // where it is registered; it leaves them when deleted
+  virtual ~SiGenObserver();
   virtual void OnParameterUpdate(SiGenParameter *aParameter) = 0;
 };
 
