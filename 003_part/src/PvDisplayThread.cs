@@ -53,6 +53,7 @@ public class PvDisplayThread : IDisposable {
   }
 
   public PvDisplayThread() : this(eBUSDotNetReceivePINVOKE.new_PvDisplayThread(), true) {
+    SwigDirectorConnect();
   }
 
   public PvResult Start(PvPipeline aPipeline, PvGenParameterArray aParameters) {
@@ -237,34 +238,44 @@ public class PvDisplayThread : IDisposable {
 }
 
   public event OnBufferRetrieved OnBufferRetrieved {
-    add {
-    }
-    remove {
-    }
+    add { mOnBufferRetrieved += value; }
+    remove { mOnBufferRetrieved -= value; }
   }
   public event OnBufferDisplay OnBufferDisplay {
-    add {
-    }
-    remove {
-    }
+    add { mOnBufferDisplay += value; }
+    remove { mOnBufferDisplay -= value; }
   }
   public event OnBufferDone OnBufferDone {
-    add {
-    }
-    remove {
-    }
+    add { mOnBufferDone += value; }
+    remove { mOnBufferDone -= value; }
   }
   public event OnBufferLog OnBufferLog {
-    add {
-    }
-    remove {
-    }
+    add { mOnBufferLog += value; }
+    remove { mOnBufferLog -= value; }
   }
   public event OnBufferTextOverlay OnBufferTextOverlay {
-    add {
-    }
-    remove {
-    }
+    add { mOnBufferTextOverlay += value; }
+    remove { mOnBufferTextOverlay -= value; }
   }
+
+  private OnBufferRetrieved mOnBufferRetrieved;
+  private OnBufferDisplay mOnBufferDisplay;
+  private OnBufferDone mOnBufferDone;
+  private OnBufferLog mOnBufferLog;
+  private OnBufferTextOverlay mOnBufferTextOverlay;
+
+  private void SwigDirectorConnect() {
+    swigDelegate0 = new SwigDelegatePvDisplayThread_0(aBuffer => mOnBufferRetrieved?.Invoke(this, new PvBuffer(aBuffer, false)));
+    swigDelegate1 = new SwigDelegatePvDisplayThread_0(aBuffer => mOnBufferDisplay?.Invoke(this, new PvBuffer(aBuffer, false)));
+    swigDelegate2 = new SwigDelegatePvDisplayThread_0(aBuffer => mOnBufferDone?.Invoke(this, new PvBuffer(aBuffer, false)));
+    swigDelegate3 = new SwigDelegatePvDisplayThread_1(aText => mOnBufferLog?.Invoke(this, aText));
+    swigDelegate4 = new SwigDelegatePvDisplayThread_1(aText => mOnBufferTextOverlay?.Invoke(this, aText));
+    eBUSDotNetReceivePINVOKE.PvDisplayThread_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4);
+  }
+
+  private SwigDelegatePvDisplayThread_0 swigDelegate0, swigDelegate1, swigDelegate2;
+  private SwigDelegatePvDisplayThread_1 swigDelegate3, swigDelegate4;
+  internal delegate void SwigDelegatePvDisplayThread_0(IntPtr aBuffer);
+  internal delegate void SwigDelegatePvDisplayThread_1([MarshalAs(UnmanagedType.LPWStr)] string aText);
 
 }

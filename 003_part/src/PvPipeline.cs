@@ -171,39 +171,42 @@ public class PvPipeline : IDisposable {
 }
 
   public event OnBufferCreated OnBufferCreated {
-    add {
-    }
-    remove {
-    }
+    add { EnsureEventSink(); mOnBufferCreated += value; }
+    remove { mOnBufferCreated -= value; }
   }
   public event OnBufferDeleted OnBufferDeleted {
-    add {
-    }
-    remove {
-    }
+    add { EnsureEventSink(); mOnBufferDeleted += value; }
+    remove { mOnBufferDeleted -= value; }
   }
   public event OnStart OnStart {
-    add {
-    }
-    remove {
-    }
+    add { EnsureEventSink(); mOnStart += value; }
+    remove { mOnStart -= value; }
   }
   public event OnStop OnStop {
-    add {
-    }
-    remove {
-    }
+    add { EnsureEventSink(); mOnStop += value; }
+    remove { mOnStop -= value; }
   }
   public event OnReset OnReset {
-    add {
-    }
-    remove {
-    }
+    add { EnsureEventSink(); mOnReset += value; }
+    remove { mOnReset -= value; }
   }
   public event OnBufferTooSmall OnBufferTooSmall {
-    add {
-    }
-    remove {
+    add { EnsureEventSink(); mOnBufferTooSmall += value; }
+    remove { mOnBufferTooSmall -= value; }
+  }
+
+  internal OnBufferCreated mOnBufferCreated;
+  internal OnBufferDeleted mOnBufferDeleted;
+  internal OnStart mOnStart;
+  internal OnStop mOnStop;
+  internal OnReset mOnReset;
+  internal OnBufferTooSmall mOnBufferTooSmall;
+  private PvPipelineEventSinkImpl mEventSink;
+
+  private void EnsureEventSink() {
+    if (mEventSink == null) {
+      mEventSink = new PvPipelineEventSinkImpl(this);
+      RegisterEventSink(mEventSink);
     }
   }
 

@@ -113,6 +113,9 @@ internal partial class eBUSDotNetReceivePINVOKE {
   [global::System.Runtime.InteropServices.DllImport("eBUSDotNetLibReceive64", EntryPoint="CSharp_new_PvDisplayThread")]
   public static extern global::System.IntPtr new_PvDisplayThread();
 
+  [global::System.Runtime.InteropServices.DllImport("eBUSDotNetLibReceive64", EntryPoint="CSharp_PvDisplayThread_director_connect")]
+  public static extern void PvDisplayThread_director_connect(HandleRef jarg1, PvDisplayThread.SwigDelegatePvDisplayThread_0 delegate0, PvDisplayThread.SwigDelegatePvDisplayThread_0 delegate1, PvDisplayThread.SwigDelegatePvDisplayThread_0 delegate2, PvDisplayThread.SwigDelegatePvDisplayThread_1 delegate3, PvDisplayThread.SwigDelegatePvDisplayThread_1 delegate4);
+
   [global::System.Runtime.InteropServices.DllImport("eBUSDotNetLibReceive64", EntryPoint="CSharp_delete_PvDisplayThread")]
   public static extern void delete_PvDisplayThread(HandleRef jarg1);
 

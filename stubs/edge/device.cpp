@@ -65,6 +65,12 @@ SiResult SiDevice::Start(const char16_t *aMAC, const char16_t *aIP) {
   entry.mac = mac;
   registers.registers.clear();
   features.Clear();
+  channels.clear();
+  for (auto *src : sources) {
+    SiChannel *c = new SiChannel();
+    c->source = src;
+    channels.emplace_back(c);
+  }
   SiRegisterFactory rf;
   rf.map = &registers;
   SiGenApiFactory gf;
@@ -85,6 +91,38 @@ SiResult SiDevice::Start(const char16_t *aMAC, const char16_t *aIP) {
   entry.manufacturerInfo = info.manufacturerInfo.value;
   entry.userDefinedName = userID;
   entry.rtp = rtp;
+  {
+    unsigned a = 0, b = 0, c2 = 0, d2 = 0;
+    sscanf(si_a(entry.ip).c_str(), "%u.%u.%u.%u", &a, &b, &c2, &d2);
+    entry.rtpPort = (uint16_t)(5004 + 2 * ((c2 << 8 | d2) & 0x3FFF));
+  }
+  entry.openStream = [this](uint32_t ch, SiStreamReceiver *r, const wstr &ip, uint16_t port) {
+    if (ch >= channels.size()) return (uint32_t)PV_INVALID_PARAMETER;
+    SiChannel *c = channels[ch].get();
+    bool first;
+    {
+      std::lock_guard<std::mutex> g(c->lock);
+      first = c->receivers.empty();
+      c->receivers.push_back(r);
+    }
+    if (first) c->source->OnOpen(ip.c_str(), port);
+    return (uint32_t)PV_OK;
+  };
+  entry.closeStream = [this](uint32_t ch, SiStreamReceiver *r) {
+    if (ch >= channels.size()) return;
+    SiChannel *c = channels[ch].get();
+    bool last = false;
+    {
+      std::lock_guard<std::mutex> g(c->lock);
+      auto &v = c->receivers;
+      for (auto it = v.begin(); it != v.end(); ++it) if (*it == r) { v.erase(it); last = v.empty(); break; }
+    }
+    if (last) {
+      c->running = false;
+      if (c->thread.joinable() && c->thread.get_id() != std::this_thread::get_id()) c->thread.join();
+      c->source->OnClose();
+    }
+  };
   entry.online = true;
   entry.features = &features;
   entry.xml = [this]() { return XML(); };
@@ -133,6 +171,7 @@ SiResult SiDevice::Start(const char16_t *aMAC, const char16_t *aIP) {
 
 SiResult SiDevice::Stop() {
   if (!started) return SiResult(PV_STATE_ERROR);
+  AcquisitionStop();
   SiWorld::Get().Remove(&entry);
   entry.online = false;
   std::vector<SiLinkObserver *> l = entry.links;
@@ -231,6 +270,29 @@ void SiDevice::BuildFeatures() {
     p->getInt = [packet]() { return *packet; };
     p->setInt = [packet](int64_t v) { *packet = v; return (uint32_t)PV_OK; };
     p->getRange = [s](int64_t &lo, int64_t &hi, int64_t &inc) { uint32_t m = 0; s->GetGevSCPSPacketSizeInfo(&m); lo = 576; hi = m; inc = 4; };
+  }
+  if (!sources.empty()) {
+    SiGenParameter *m = si_std(a, u"AcquisitionMode", SI_GEN_ENUM, u"AcquisitionControl");
+    const char16_t *modes[] = { u"Continuous", u"SingleFrame", u"MultiFrame" };
+    for (int i = 0; i < 3; i++) {
+      SiGenEnumEntry *e = new SiGenEnumEntry();
+      e->name = modes[i];
+      e->value = i;
+      e->owner = m;
+      m->entries.emplace_back(e);
+    }
+    m->getInt = [this]() { return acquisitionMode; };
+    m->setInt = [this](int64_t v) { acquisitionMode = v; return (uint32_t)PV_OK; };
+    m = si_std(a, u"AcquisitionFrameCount", SI_GEN_INTEGER, u"AcquisitionControl");
+    m->min = 1; m->max = 65535;
+    m->getInt = [this]() { return frameCount; };
+    m->setInt = [this](int64_t v) { frameCount = v; return (uint32_t)PV_OK; };
+    m = si_std(a, u"AcquisitionStart", SI_GEN_COMMAND, u"AcquisitionControl", SI_ACCESS_WO);
+    m->execute = [this]() { return AcquisitionStart(); };
+    m->isDone = []() { return true; };
+    m = si_std(a, u"AcquisitionStop", SI_GEN_COMMAND, u"AcquisitionControl", SI_ACCESS_WO);
+    m->execute = [this]() { return AcquisitionStop(); };
+    m->isDone = []() { return true; };
   }
   SiGenParameter *p = si_std(a, u"DeviceVendorName", SI_GEN_STRING, u"DeviceControl", SI_ACCESS_RO);
   p->getString = si_text(&info.manufacturer);

@@ -4,6 +4,8 @@
 // slot runs the native behaviour.
 #pragma once
 #include "world.h"
+#include <atomic>
+#include <thread>
 
 enum SiSlot {
   SI_GetWidth, SI_GetHeight, SI_GetOffsetX, SI_GetOffsetY, SI_GetPixelType, SI_GetWidthInfo,
@@ -236,6 +238,18 @@ struct SiMessageChannel {
   SiDevice *device = nullptr;
 };
 
+// One stream channel of a device: its receivers and the thread that moves the source's frames to
+// them while acquisition runs.
+struct SiChannel {
+  SiSource *source = nullptr;
+  std::vector<SiStreamReceiver *> receivers;
+  std::thread thread;
+  std::atomic<bool> running{ false };
+  std::mutex lock;
+  uint64_t blockID = 0;
+  uint64_t framesLeft = 0;  // 0: continuous
+};
+
 // IPvVirtualDeviceGEV / IPvSoftDeviceGEV / PvSoftDeviceGEV / PvVirtualDeviceGEV.
 struct SiDevice {
   SiVirtualDeviceInfo info;
@@ -254,8 +268,15 @@ struct SiDevice {
   uint16_t gevMajor = 2, gevMinor = 0;
   bool resendSupported = true;
   uint32_t threadPriority = 0;
+  std::vector<std::unique_ptr<SiChannel>> channels;
+  int64_t acquisitionMode = 0;  // Continuous, SingleFrame, MultiFrame
+  int64_t frameCount = 1;
+  bool acquiring = false;
   SiDevice();
   virtual ~SiDevice();
+  uint32_t AcquisitionStart();
+  uint32_t AcquisitionStop();
+  void Stream(SiChannel *aChannel);
   SiResult Start(const char16_t *aMAC, const char16_t *aIP);
   SiResult Stop();
   void BuildFeatures();

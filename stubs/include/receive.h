@@ -5,6 +5,17 @@
 
 enum { SI_DEVICE_GEV = 0, SI_DEVICE_U3V = 1 };
 
+// PvProperty and PvPropertyList.
+struct SiProperty {
+  SiString name;
+  SiString value;
+};
+
+struct SiPropertyList {
+  std::list<SiProperty> items;
+  std::list<SiProperty>::iterator cursor;
+};
+
 // PvDeviceEventSink: the delegates of a managed sink (link lost/back, events, command link).
 struct SiDeviceSink {
   void *slot[6] = {};
@@ -27,4 +38,46 @@ struct SiReceiverDevice : SiLinkObserver {
   void OnLinkDisconnected(SiDeviceEntry *aDevice) override;
   void OnLinkReconnected(SiDeviceEntry *aDevice) override;
   void OnEvent(SiDeviceEntry *aDevice, uint16_t aEventID, uint16_t aChannel, uint64_t aBlockID, uint64_t aTimestamp, const uint8_t *aData, uint32_t aLength) override;
+};
+
+#include <condition_variable>
+#include <deque>
+
+enum { SI_STREAM_GEV = 0, SI_STREAM_U3V = 1, SI_STREAM_RTP = 2 };
+
+// PvStreamEventSink: the delegates of a managed sink (buffer queued, buffer retrieved).
+struct SiStreamSink {
+  void *slot[2] = {};
+};
+
+// PvStream and its kinds: the receiving end of one stream channel of a device. Queued buffers are
+// filled with the frames the device sends, in order, and come back through RetrieveBuffer.
+struct SiStream : SiStreamReceiver {
+  int type;
+  SiDeviceEntry *entry = nullptr;
+  uint32_t channel = 0;
+  bool open = false;
+  std::mutex lock;
+  std::condition_variable ready;
+  std::deque<SiBuffer *> pending, done;
+  uint32_t maximum = 64;
+  uint64_t blocks = 0, dropped = 0, tooSmall = 0, aborted = 0, lastBlockID = 0, firstTime = 0, lastTime = 0;
+  SiGenParameterArray parameters;
+  std::vector<SiStreamSink *> sinks;
+  wstr localIP = u"127.0.0.1", multicast, remote;
+  uint16_t localPort = 0, specificPort = 0;
+  SiString text;
+  uint32_t rtpWidth = 0, rtpHeight = 0;
+  int rtpPixelType = 0;
+  bool waitFirstPacket = true;
+  uint32_t priority = 0, socketBuffer = 0;
+  SiStream(int aType);
+  ~SiStream();
+  uint32_t Open(SiDeviceEntry *aEntry, uint32_t aChannel, uint16_t aLocalPort);
+  uint32_t Close();
+  uint32_t Queue(SiBuffer *aBuffer);
+  uint32_t Retrieve(SiBuffer **aBuffer, uint32_t *aResult, uint32_t aTimeout);
+  void Abort();
+  bool Ready() override;
+  bool Deliver(SiBuffer *aFrame) override;
 };

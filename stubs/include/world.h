@@ -20,6 +20,8 @@ struct SiLinkObserver {
 // What a receiver's stream channel gets from the device (frames of one stream channel).
 struct SiStreamReceiver {
   virtual ~SiStreamReceiver() {}
+  // True when the receiver has a queued buffer to take the next frame.
+  virtual bool Ready() = 0;
   // Fills one of the receiver's queued buffers from aFrame; false when none is queued.
   virtual bool Deliver(SiBuffer *aFrame) = 0;
 };
