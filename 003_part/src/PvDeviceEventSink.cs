@@ -153,12 +153,12 @@ public class PvDeviceEventSink : PvDeviceEventSinkSwigInterface, IDisposable {
   internal delegate void SwigDelegatePvDeviceEventSink_0(IntPtr aDevice);
   internal delegate void SwigDelegatePvDeviceEventSink_1(IntPtr aDevice);
   internal delegate void SwigDelegatePvDeviceEventSink_2(IntPtr aDevice, ushort aEventID, ushort aChannel, ulong aBlockID, ulong aTimestamp, [global::System.Runtime.InteropServices.InAttribute()]
-[global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)] byte[] aData, uint aDataLength);
+[global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPArray, SizeParamIndex=6)] byte[] aData, uint aDataLength);
   internal delegate void SwigDelegatePvDeviceEventSink_3(IntPtr aDevice, ushort aEventID, ushort aChannel, ulong aBlockID, ulong aTimestamp, IntPtr aData);
   internal delegate void SwigDelegatePvDeviceEventSink_4([global::System.Runtime.InteropServices.InAttribute()]
-[global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)] byte[] aBuffer, long aAddress, long aLength);
+[global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPArray, SizeParamIndex=2)] byte[] aBuffer, long aAddress, long aLength);
   internal delegate void SwigDelegatePvDeviceEventSink_5([global::System.Runtime.InteropServices.InAttribute()]
-[global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)] byte[] aBuffer, long aAddress, long aLength);
+[global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPArray, SizeParamIndex=2)] byte[] aBuffer, long aAddress, long aLength);
 
   private void SwigDirectorMethodOnLinkDisconnected(IntPtr aDevice) {
     // The wrapper does not own the device, so disposing or finalizing it never deletes the native

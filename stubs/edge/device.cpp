@@ -66,6 +66,7 @@ SiResult SiDevice::Start(const char16_t *aMAC, const char16_t *aIP) {
   registers.registers.clear();
   features.Clear();
   channels.clear();
+  eventIDs.clear();
   for (auto *src : sources) {
     SiChannel *c = new SiChannel();
     c->source = src;
@@ -293,6 +294,71 @@ void SiDevice::BuildFeatures() {
     m = si_std(a, u"AcquisitionStop", SI_GEN_COMMAND, u"AcquisitionControl", SI_ACCESS_WO);
     m->execute = [this]() { return AcquisitionStop(); };
     m->isDone = []() { return true; };
+  }
+  if (userSetCount) {
+    // User sets: Save asks each register's sinks whether it persists and keeps the data of those
+    // that do; Load writes it back. The caller's notify hears the start and end of each.
+    SiGenParameter *u = si_std(a, u"UserSetSelector", SI_GEN_ENUM, u"UserSetControl");
+    for (uint32_t i = 0; i <= userSetCount; i++) {
+      SiGenEnumEntry *e = new SiGenEnumEntry();
+      e->name = i ? u"UserSet" + si_w(std::to_string(i)) : wstr(u"Default");
+      e->value = i;
+      e->owner = u;
+      u->entries.emplace_back(e);
+    }
+    u->getInt = [this]() { return userSetSelected; };
+    u->setInt = [this](int64_t v) { userSetSelected = v; return (uint32_t)PV_OK; };
+    auto notify = [this](int aState) {
+      auto f = userSetNotify ? reinterpret_cast<void *(*)(int, uint32_t)>(static_cast<SiCallbackHolder *>(userSetNotify)->slot) : nullptr;
+      return f ? si_take(f(aState, (uint32_t)userSetSelected)).code : (uint32_t)PV_OK;
+    };
+    u = si_std(a, u"UserSetSave", SI_GEN_COMMAND, u"UserSetControl", SI_ACCESS_WO);
+    u->execute = [this, notify]() {
+      if (userSetSelected == 0) return (uint32_t)PV_INVALID_PARAMETER;
+      uint32_t c = notify(0);
+      if (c != PV_OK) return c;
+      auto &set = userSets[userSetSelected];
+      set.clear();
+      int store = 0;
+      for (auto &r : registers.registers) {
+        bool keep = false;
+        for (auto *k : r->sinks) keep = k->Persist(r.get(), &store).code == PV_OK || keep;
+        if (keep) set[r->address] = r->data;
+      }
+      return notify(1);
+    };
+    u->isDone = []() { return true; };
+    u = si_std(a, u"UserSetLoad", SI_GEN_COMMAND, u"UserSetControl", SI_ACCESS_WO);
+    u->execute = [this, notify]() {
+      uint32_t c = notify(2);
+      if (c != PV_OK) return c;
+      for (auto &e : userSets[userSetSelected]) {
+        SiRegister *r = registers.ByAddress(e.first);
+        if (r) r->Write(e.second.data(), (uint32_t)e.second.size(), 0);
+      }
+      return notify(3);
+    };
+    u->isDone = []() { return true; };
+  }
+  if (actionHandler) {
+    // Action commands: the receiver sets the keys and mask, then ActionCommand sends it; the
+    // device's handler gets it when the group mask selects it.
+    const char16_t *keys[] = { u"ActionDeviceKey", u"ActionGroupKey", u"ActionGroupMask" };
+    for (int i = 0; i < 3; i++) {
+      SiGenParameter *k = si_std(a, keys[i], SI_GEN_INTEGER, u"ActionControl");
+      k->min = 0; k->max = 0xFFFFFFFF;
+      k->getInt = [this, i]() { return actionKeys[i]; };
+      k->setInt = [this, i](int64_t v) { actionKeys[i] = v; return (uint32_t)PV_OK; };
+    }
+    SiGenParameter *c = si_std(a, u"ActionCommand", SI_GEN_COMMAND, u"ActionControl", SI_ACCESS_WO);
+    c->execute = [this]() {
+      statistics.actionCommands++;
+      if (actionKeys[2] == 0) return (uint32_t)PV_OK;
+      auto f = reinterpret_cast<void (*)(void *)>(static_cast<SiCallbackHolder *>(actionHandler)->slot);
+      if (f) f(actionKeys);
+      return (uint32_t)PV_OK;
+    };
+    c->isDone = []() { return true; };
   }
   SiGenParameter *p = si_std(a, u"DeviceVendorName", SI_GEN_STRING, u"DeviceControl", SI_ACCESS_RO);
   p->getString = si_text(&info.manufacturer);

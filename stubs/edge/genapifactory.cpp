@@ -135,9 +135,9 @@ SI_EXPORT void CSharp_IPvGenApiFactory_SetPIsLocked(void *p, const char16_t *v) 
 }
 SI_EXPORT void CSharp_IPvGenApiFactory_MapChunk__SWIG_0(void *p, uint32_t id, uint32_t a, uint32_t l, int e) {}
 SI_EXPORT void CSharp_IPvGenApiFactory_MapChunk__SWIG_1(void *p, uint32_t id, uint32_t a, uint32_t l) {}
-SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_0(void *p, uint32_t id, uint32_t a, uint32_t l, int e, int adj) {}
-SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_1(void *p, uint32_t id, uint32_t a, uint32_t l, int e) {}
-SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_2(void *p, uint32_t id, uint32_t a, uint32_t l) {}
+SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_0(void *p, uint32_t id, uint32_t a, uint32_t l, int e, int adj) { A(p)->device->eventIDs.push_back(id); }
+SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_1(void *p, uint32_t id, uint32_t a, uint32_t l, int e) { A(p)->device->eventIDs.push_back(id); }
+SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_2(void *p, uint32_t id, uint32_t a, uint32_t l) { A(p)->device->eventIDs.push_back(id); }
 SI_EXPORT void CSharp_IPvGenApiFactory_AddSelected(void *p, const char16_t *v) { A(p)->pending.selected.push_back(si_w(v)); A(p)->pending.selector = true; }
 SI_EXPORT void CSharp_IPvGenApiFactory_AddInvalidator(void *p, const char16_t *v) { A(p)->pending.invalidators.push_back(si_w(v)); }
 static void si_add_entry(void *p, const char16_t *n, uint32_t v, const char16_t *d) {

@@ -3,10 +3,6 @@
 // the messaging channel (job J30).
 #include "edge.h"
 
-struct SiCallbackHolder {
-  void *slot = nullptr;
-};
-
 // IPvUserSetNotify
 SI_EXPORT void *CSharp_new_IPvUserSetNotify() { return new SiCallbackHolder(); }
 SI_EXPORT void CSharp_delete_IPvUserSetNotify(void *p) { delete static_cast<SiCallbackHolder *>(p); }
@@ -34,21 +30,13 @@ SI_EXPORT void CSharp_IPvTriggerCallback_TriggerCallbackMethod(void *p, void *s)
   if (f) f(s);
 }
 
-// Trigger selectors: a mode, a source and a state; a fired trigger reaches the selector's callbacks
-// when its mode is on.
-enum { SI_TRIGGER_IDLE = 0, SI_TRIGGER_ARMED = 1, SI_TRIGGER_TRIGGERED = 2 };
-struct SiTriggerSelector {
-  wstr name;
-  bool mode = false;
-  uint32_t source = 0, height = 0;
-  int state = SI_TRIGGER_IDLE;
-  std::vector<SiCallbackHolder *> callbacks;
-  void Fire() {
-    if (!mode || state != SI_TRIGGER_ARMED) return;
-    state = SI_TRIGGER_TRIGGERED;
-    for (auto *c : callbacks) CSharp_IPvTriggerCallback_TriggerCallbackMethod(c, this);
-  }
-};
+// Trigger selectors
+void SiTriggerSelector::Fire() {
+  if (!mode) return;
+  state = SI_TRIGGER_TRIGGERED;
+  for (auto *c : callbacks) CSharp_IPvTriggerCallback_TriggerCallbackMethod(c, this);
+  if (owner && index == 0) owner->pendingTriggers++;
+}
 static SiTriggerSelector *L(void *p) { return static_cast<SiTriggerSelector *>(p); }
 static void *si_selector(const char16_t *n, const char16_t *d) { SiTriggerSelector *s = new SiTriggerSelector(); s->name = n ? wstr(n) : wstr(d); return s; }
 SI_EXPORT void CSharp_delete_IPvTriggerSelector(void *p) { delete L(p); }
@@ -89,22 +77,19 @@ SI_EXPORT void CSharp_PvTriggerSelectorLineStart_Start(void *p, uint32_t h) { CS
 SI_EXPORT void CSharp_PvTriggerSelectorLineStart_Rearm(void *p) { CSharp_IPvTriggerSelector_Rearm(p); }
 
 // The trigger source's tables of selectors and trigger sources.
-struct SiTriggerTable {
-  std::map<int, SiTriggerSelector *> selectors;
-  std::map<uint32_t, wstr> sources;
-  int current = 0;
-};
-static std::map<void *, SiTriggerTable> sTables;
-static std::mutex sTablesLock;
-static SiTriggerTable &TT(void *p) { std::lock_guard<std::mutex> g(sTablesLock); return sTables[p]; }
-SI_EXPORT void CSharp_PvStreamingChannelSourceTrigger_AddSelector(void *p, int i, void *s) { if (s) TT(p).selectors[i] = L(s); }
-SI_EXPORT void CSharp_PvStreamingChannelSourceTrigger_AddSelectorTriggerCallback(void *p, int i, void *c) {
-  auto &t = TT(p);
-  if (c && t.selectors.count(i)) t.selectors[i]->callbacks.push_back(static_cast<SiCallbackHolder *>(c));
+static SiSource *TS(void *p) { return static_cast<SiSource *>(p); }
+SI_EXPORT void CSharp_PvStreamingChannelSourceTrigger_AddSelector(void *p, int i, void *s) {
+  if (!s) return;
+  TS(p)->selectors[i] = L(s);
+  L(s)->owner = TS(p);
+  L(s)->index = i;
 }
-SI_EXPORT void CSharp_PvStreamingChannelSourceTrigger_AddSource(void *p, uint32_t i, const char16_t *n) { TT(p).sources[i] = si_w(n); }
-SI_EXPORT int CSharp_PvStreamingChannelSourceTrigger_GetMode(void *p) { auto &t = TT(p); return t.selectors.count(t.current) ? t.selectors[t.current]->mode : 0; }
-SI_EXPORT uint32_t CSharp_PvStreamingChannelSourceTrigger_GetSource(void *p) { auto &t = TT(p); return t.selectors.count(t.current) ? t.selectors[t.current]->source : 0; }
+SI_EXPORT void CSharp_PvStreamingChannelSourceTrigger_AddSelectorTriggerCallback(void *p, int i, void *c) {
+  if (c && TS(p)->selectors.count(i)) TS(p)->selectors[i]->callbacks.push_back(static_cast<SiCallbackHolder *>(c));
+}
+SI_EXPORT void CSharp_PvStreamingChannelSourceTrigger_AddSource(void *p, uint32_t i, const char16_t *n) { TS(p)->triggerSources[i] = si_w(n); }
+SI_EXPORT int CSharp_PvStreamingChannelSourceTrigger_GetMode(void *p) { auto &m = TS(p)->selectors; return m.count(TS(p)->currentSelector) ? m[TS(p)->currentSelector]->mode : 0; }
+SI_EXPORT uint32_t CSharp_PvStreamingChannelSourceTrigger_GetSource(void *p) { auto &m = TS(p)->selectors; return m.count(TS(p)->currentSelector) ? m[TS(p)->currentSelector]->source : 0; }
 
 // GenDC source's manager
 SI_EXPORT void CSharp_IPvSWStreamingChannelSourceGenDC_mGDCManager_set(void *p, void *m) { static_cast<SiSource *>(p)->genDCManager = m; }
@@ -116,6 +101,9 @@ static void *si_fire(void *p, uint16_t id, const uint8_t *d, uint32_t n, uint64_
   SiDevice *dev = C(p)->device;
   if (!dev->started) return si_result(PV_STATE_ERROR, "The device is not started.");
   if (dev->entry.links.empty()) return si_result(PV_NOT_CONNECTED, "No application is connected.");
+  bool known = id < 0x9000;
+  for (uint32_t e : dev->eventIDs) known = known || e == id;
+  if (!known) return si_result(PV_INVALID_PARAMETER, "The event ID is not one the device declared (MapEvent).");
   dev->statistics.events++;
   if (d && n) dev->statistics.eventDatas++;
   std::vector<SiLinkObserver *> l = dev->entry.links;

@@ -186,6 +186,10 @@ SiResult SiSource::DefQueueBuffer(SiBuffer *b) {
 // The next queued buffer, filled with the next frame of the test pattern.
 SiResult SiSource::DefRetrieveBuffer(SiBuffer **b) {
   if (!si_native_image(kind)) return SiResult(PV_NOT_IMPLEMENTED);
+  if (kind == SI_SOURCE_TRIGGER && selectors.count(0) && selectors[0]->mode) {
+    if (pendingTriggers == 0) { *b = nullptr; return SiResult(PV_NO_AVAILABLE_DATA); }
+    pendingTriggers--;
+  }
   {
     std::lock_guard<std::mutex> g(queueLock);
     if (queue.empty()) { *b = nullptr; return SiResult(PV_NO_AVAILABLE_DATA); }
@@ -201,7 +205,6 @@ void SiSource::DefAbortQueuedBuffers() {
   queue.clear();
 }
 
-void SiSource::DefFireTrigger() {}
 
 // Byte i of line y of frame n holds (i + y + n) mod 256, whatever the pixel type: the pattern
 // follows the width, height and pixel type through the line size.
@@ -219,4 +222,84 @@ void SiSource::FillTestPattern(SiBuffer *b) {
   b->acquiredSize = line * h;
   b->operationResult = PV_OK;
   frame++;
+}
+
+// The trigger source: its features drive its selectors; a frame-start selector in trigger mode
+// lets one frame out per trigger.
+void SiSource::DefOnStreamingStart() {
+  frame = 0;
+  pendingTriggers = 0;
+  for (auto &s : selectors) { s.second->height = GetHeight(); s.second->state = SI_TRIGGER_ARMED; }
+}
+
+void SiSource::DefCreateGenApiFeatures(SiRegisterMap *aMap, SiGenApiFactory *aFactory) {
+  if (kind != SI_SOURCE_TRIGGER) return;
+  CreateTriggerSelector(aMap, aFactory);
+  CreateTriggerMode(aMap, aFactory);
+  CreateTriggerSource(aMap, aFactory);
+  CreateTriggerSoftware(aMap, aFactory);
+}
+
+static SiGenParameter *si_trigger_feature(void *aFactory, const char16_t *aName, int aType) {
+  SiGenApiFactory *f = static_cast<SiGenApiFactory *>(aFactory);
+  if (!f || f->device->features.Get(aName)) return nullptr;
+  SiGenParameter *p = f->device->features.Add(aName, aType, u"AcquisitionControl");
+  p->nameSpace = 0;
+  return p;
+}
+
+static void si_entry(SiGenParameter *p, const wstr &aName, int64_t aValue) {
+  SiGenEnumEntry *e = new SiGenEnumEntry();
+  e->name = aName;
+  e->value = aValue;
+  e->owner = p;
+  p->entries.emplace_back(e);
+}
+
+void SiSource::DefCreateTriggerSelector(SiRegisterMap *, void *aFactory) {
+  SiGenParameter *p = si_trigger_feature(aFactory, u"TriggerSelector", SI_GEN_ENUM);
+  if (!p) return;
+  for (auto &s : selectors) si_entry(p, s.second->name, s.first);
+  if (!selectors.empty()) currentSelector = selectors.begin()->first;
+  p->selector = true;
+  p->selected = { u"TriggerMode", u"TriggerSource", u"TriggerSoftware" };
+  p->getInt = [this]() { return (int64_t)currentSelector; };
+  p->setInt = [this](int64_t v) { currentSelector = (int)v; return (uint32_t)PV_OK; };
+}
+
+void SiSource::DefCreateTriggerMode(SiRegisterMap *, void *aFactory) {
+  SiGenParameter *p = si_trigger_feature(aFactory, u"TriggerMode", SI_GEN_ENUM);
+  if (!p) return;
+  si_entry(p, u"Off", 0);
+  si_entry(p, u"On", 1);
+  p->getInt = [this]() { return selectors.count(currentSelector) ? (int64_t)selectors[currentSelector]->mode : 0; };
+  p->setInt = [this](int64_t v) {
+    if (!selectors.count(currentSelector)) return (uint32_t)PV_NOT_FOUND;
+    selectors[currentSelector]->mode = v != 0;
+    return (uint32_t)PV_OK;
+  };
+}
+
+void SiSource::DefCreateTriggerSource(SiRegisterMap *, void *aFactory) {
+  SiGenParameter *p = si_trigger_feature(aFactory, u"TriggerSource", SI_GEN_ENUM);
+  if (!p) return;
+  for (auto &s : triggerSources) si_entry(p, s.second, s.first);
+  p->getInt = [this]() { return selectors.count(currentSelector) ? (int64_t)selectors[currentSelector]->source : 0; };
+  p->setInt = [this](int64_t v) {
+    if (!selectors.count(currentSelector)) return (uint32_t)PV_NOT_FOUND;
+    selectors[currentSelector]->source = (uint32_t)v;
+    return (uint32_t)PV_OK;
+  };
+}
+
+void SiSource::DefCreateTriggerSoftware(SiRegisterMap *, void *aFactory) {
+  SiGenParameter *p = si_trigger_feature(aFactory, u"TriggerSoftware", SI_GEN_COMMAND);
+  if (!p) return;
+  p->access = SI_ACCESS_WO;
+  p->execute = [this]() { FireTrigger(); return (uint32_t)PV_OK; };
+  p->isDone = []() { return true; };
+}
+
+void SiSource::DefFireTrigger() {
+  if (selectors.count(currentSelector)) selectors[currentSelector]->Fire();
 }

@@ -5,6 +5,7 @@
 #pragma once
 #include "world.h"
 #include <atomic>
+#include <cstdio>
 #include <thread>
 
 enum SiSlot {
@@ -90,6 +91,27 @@ struct SiGenApiFactory {
   SiGenParameter *Create(int aType, SiRegister *aRegister);
 };
 
+// A director object with one delegate (IPvTriggerCallback, IPvUserSetNotify, IActionHandler).
+struct SiCallbackHolder {
+  void *slot = nullptr;
+};
+
+struct SiSource;
+
+// IPvTriggerSelector and its kinds: a mode, a source and a state; a fired trigger reaches the
+// selector's callbacks and, when it is the trigger source's frame start, lets one frame out.
+enum { SI_TRIGGER_IDLE = 0, SI_TRIGGER_ARMED = 1, SI_TRIGGER_TRIGGERED = 2 };
+struct SiTriggerSelector {
+  wstr name;
+  bool mode = false;
+  uint32_t source = 0, height = 0;
+  int state = SI_TRIGGER_IDLE;
+  std::vector<SiCallbackHolder *> callbacks;
+  SiSource *owner = nullptr;
+  int index = -1;
+  void Fire();
+};
+
 // Every stream source kind: IPvStreamingChannelSource, PvStreamingChannelSourceDefault,
 // PvStreamingChannelSourceTrigger, IPvSWStreamingChannelSource(GenDC).
 enum SiSourceKind { SI_SOURCE_INTERFACE, SI_SOURCE_DEFAULT, SI_SOURCE_TRIGGER, SI_SOURCE_SW, SI_SOURCE_SWGENDC };
@@ -108,6 +130,10 @@ struct SiSource : SiRegisterSink {
   std::list<SiBuffer *> queue;
   std::vector<SiBuffer *> pool;
   void *genDCManager = nullptr;
+  std::map<int, SiTriggerSelector *> selectors;
+  std::map<uint32_t, wstr> triggerSources;
+  int currentSelector = 0;
+  std::atomic<uint32_t> pendingTriggers{ 0 };
   SiDevice *device = nullptr;
   uint32_t channel = 0;
   std::mutex queueLock;
@@ -188,10 +214,10 @@ struct SiSource : SiRegisterSink {
   SiResult DefSetChunkEnable(uint32_t aID, bool aValue) { chunkEnable[aID] = aValue; return SiResult(PV_OK); }
   void DefOnOpen(const char16_t *, uint16_t) {}
   void DefOnClose() {}
-  void DefOnStreamingStart() { frame = 0; }
+  void DefOnStreamingStart();
   void DefOnStreamingStop() {}
   void DefCreateRegisters(SiRegisterMap *, SiRegisterFactory *) {}
-  void DefCreateGenApiFeatures(SiRegisterMap *, SiGenApiFactory *) {}
+  void DefCreateGenApiFeatures(SiRegisterMap *aMap, SiGenApiFactory *aFactory);
   bool DefIsPayloadTypeSupported(int aType) { return aType == 1; }
   void DefSetMultiPartAllowed(bool aValue) { multiPartAllowed = aValue; }
   void DefSetLargeLeaderTrailerEnabled(bool aValue, uint32_t) { largeLeaderTrailer = aValue; }
@@ -209,10 +235,10 @@ struct SiSource : SiRegisterSink {
   bool DefGetGenDCStreamingMode() { return genDCStreaming; }
   SiResult DefSetGenDCStreamingMode(bool aValue) { genDCStreaming = aValue; return SiResult(PV_OK); }
   void DefFireTrigger();
-  void DefCreateTriggerSelector(SiRegisterMap *, void *) {}
-  void DefCreateTriggerMode(SiRegisterMap *, void *) {}
-  void DefCreateTriggerSource(SiRegisterMap *, void *) {}
-  void DefCreateTriggerSoftware(SiRegisterMap *, void *) {}
+  void DefCreateTriggerSelector(SiRegisterMap *, void *aFactory);
+  void DefCreateTriggerMode(SiRegisterMap *, void *aFactory);
+  void DefCreateTriggerSource(SiRegisterMap *, void *aFactory);
+  void DefCreateTriggerSoftware(SiRegisterMap *, void *aFactory);
   void FillTestPattern(SiBuffer *aBuffer);
 };
 
@@ -263,6 +289,10 @@ struct SiDevice {
   void *userSetNotify = nullptr;
   void *actionHandler = nullptr;
   uint32_t userSetCount = 0;
+  int64_t userSetSelected = 0;
+  std::map<int64_t, std::map<uint32_t, std::vector<uint8_t>>> userSets;
+  std::vector<uint32_t> eventIDs;
+  int64_t actionKeys[3] = {};  // device key, group key, group mask
   bool tcp = false, rtp = false, genDC = false, timestamping = false, started = false, soft = true;
   wstr userID;
   uint16_t gevMajor = 2, gevMinor = 0;
