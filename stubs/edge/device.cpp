@@ -87,6 +87,7 @@ SiResult SiDevice::Start(const char16_t *aMAC, const char16_t *aIP) {
   entry.rtp = rtp;
   entry.online = true;
   entry.features = &features;
+  features.device = &entry;
   entry.xml = [this]() { return XML(); };
   entry.readMemory = [this](uint64_t a, uint8_t *d, uint32_t n) {
     statistics.readMems++;

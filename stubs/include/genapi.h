@@ -11,6 +11,7 @@ enum SiGenAccess { SI_ACCESS_NI = 0, SI_ACCESS_NA = 1, SI_ACCESS_WO = 2, SI_ACCE
 
 struct SiGenParameter;
 struct SiGenParameterArray;
+struct SiDeviceEntry;
 
 // What a parameter's observers implement (PvGenEventSink and its kin).
 struct SiGenObserver {
@@ -101,6 +102,7 @@ struct SiGenParameterArray {
   SiGenParameter *Category(const wstr &aName);
   void Clear() { params.clear(); categories.clear(); }
   wstr XML(const wstr &aVendor, const wstr &aModel);
+  SiDeviceEntry *device = nullptr;  // the device whose features these are, if any (file access)
 };
 
 SiGenParameterArray *si_new_parameter_array();

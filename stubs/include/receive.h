@@ -5,6 +5,17 @@
 
 enum { SI_DEVICE_GEV = 0, SI_DEVICE_U3V = 1 };
 
+// PvProperty and PvPropertyList.
+struct SiProperty {
+  SiString name;
+  SiString value;
+};
+
+struct SiPropertyList {
+  std::list<SiProperty> items;
+  std::list<SiProperty>::iterator cursor;
+};
+
 // PvDeviceEventSink: the delegates of a managed sink (link lost/back, events, command link).
 struct SiDeviceSink {
   void *slot[6] = {};

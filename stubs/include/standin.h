@@ -33,6 +33,12 @@ struct SiString {
   wstr value;
 };
 
+// PvStringList: its strings and the cursor of GetFirst/GetNext.
+struct SiStringList {
+  std::vector<wstr> items;
+  size_t cursor = 0;
+};
+
 struct SiResult {
   uint32_t code = PV_OK;
   uint32_t oscode = 0;

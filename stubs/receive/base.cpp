@@ -1,15 +1,11 @@
 // Stand-in for the native SDK: SWIG registration of the Receive P/Invoke class, properties and
 // property lists (job J1).
-#include "standin.h"
+#include "receive.h"
 
 SI_SWIG_MODULE(eBUSDotNetReceive, gSwigReceive)
 SI_EXPORT void SWIGRegisterWStringCallback_eBUSDotNetReceive(SiWStringCallback aCallback) { gSwigReceive.wstringCallback = aCallback; }
 SI_EXPORT void SWIGRegisterWStringExceptionCallback_eBUSDotNetReceive(SiWStringExceptionCallback aCallback) { gSwigReceive.wstringException = aCallback; }
 
-struct SiProperty {
-  SiString name;
-  SiString value;
-};
 
 SI_EXPORT void *CSharp_new_PvProperty__SWIG_0() { return new SiProperty(); }
 SI_EXPORT void *CSharp_new_PvProperty__SWIG_1(const char16_t *n, const char16_t *v) {
@@ -50,11 +46,6 @@ SI_EXPORT void CSharp_PvProperty_Name_set(void *p, void *s) { si_obj<SiProperty>
 SI_EXPORT void *CSharp_PvProperty_Name_get(void *p) { return &si_obj<SiProperty>(p)->name; }
 SI_EXPORT void CSharp_PvProperty_Value_set(void *p, void *s) { si_obj<SiProperty>(p)->value.value = s ? si_obj<SiString>(s)->value : wstr(); }
 SI_EXPORT void *CSharp_PvProperty_Value_get(void *p) { return &si_obj<SiProperty>(p)->value; }
-
-struct SiPropertyList {
-  std::list<SiProperty> items;
-  std::list<SiProperty>::iterator cursor;
-};
 
 SI_EXPORT void *CSharp_new_PvPropertyList() { SiPropertyList *l = new SiPropertyList(); l->cursor = l->items.end(); return l; }
 SI_EXPORT void CSharp_delete_PvPropertyList(void *p) { delete si_obj<SiPropertyList>(p); }
