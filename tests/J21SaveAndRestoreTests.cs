@@ -14,25 +14,6 @@ public class J21SaveAndRestoreTests {
     return (SWIGTYPE_p_PvStringList)Activator.CreateInstance(typeof(SWIGTYPE_p_PvStringList), hidden, null, new object[] { list.Handle, false }, null);
   }
 
-  static void WithConnectedDevice(string aMAC, Action<PvDevice> aBody) {
-    PvSoftDeviceGEV soft = new PvSoftDeviceGEV();
-    Assert.True(soft.AddStream(new PvStreamingChannelSourceDefault()).IsOK);
-    Assert.True(soft.Start(aMAC).IsOK);
-    PvDevice device = null;
-    try {
-      PvResult connected = new PvResult();
-      device = PvDevice.CreateAndConnect(aMAC, ref connected);
-      Assert.True(connected.IsOK);
-      aBody(device);
-    } finally {
-      if (device != null) {
-        device.Disconnect();
-        PvDevice.Free(device);
-      }
-      soft.Stop();
-    }
-  }
-
   static long Width(PvDevice aDevice) {
     long width;
     Assert.True(aDevice.Parameters.GetIntegerValue("Width", out width).IsOK);
@@ -40,11 +21,16 @@ public class J21SaveAndRestoreTests {
   }
 
   [Fact]
-  public void ADeviceAStringAndAPropertyListAreSavedLoadedAndRestored() {
-    WithConnectedDevice("02:00:00:00:21:01", device => {
+  public void SettingsStringsAndPropertyListsAreSavedLoadedAndRestored() {
+    using (TestCamera camera = new TestCamera(new PvStreamingChannelSourceDefault(), "02:00:00:00:21:01")) {
+      PvDevice device = camera.Device;
+      PvStream stream = camera.Stream;
+      bool resend;
       Assert.True(device.Parameters.SetIntegerValue("Width", 320).IsOK);
+      Assert.True(stream.Parameters.SetBooleanValue("RequestMissingPackets", true).IsOK);
       PvConfigurationWriter writer = new PvConfigurationWriter();
       Assert.True(writer.Store(ref device, "Camera").IsOK);
+      Assert.True(writer.Store(ref stream, "Stream").IsOK);
       Assert.True(writer.Store("left bench\nsecond = line", "Note").IsOK);
       PvPropertyList properties = new PvPropertyList();
       properties.Add(new PvProperty("Exposure=long", "12"));
@@ -59,12 +45,17 @@ public class J21SaveAndRestoreTests {
       }
 
       Assert.True(device.Parameters.SetIntegerValue("Width", 64).IsOK);
+      Assert.True(stream.Parameters.SetBooleanValue("RequestMissingPackets", false).IsOK);
       string name;
       Assert.Equal(1u, reader.DeviceCount);
       Assert.True(reader.GetDeviceName(0, out name).IsOK);
       Assert.Equal("Camera", name);
       Assert.True(reader.Restore(name, ref device).IsOK);
       Assert.Equal(320, Width(device));
+      Assert.Equal(1u, reader.StreamCount);
+      Assert.True(reader.Restore(0, stream).IsOK);
+      Assert.True(stream.Parameters.GetBooleanValue("RequestMissingPackets", out resend).IsOK);
+      Assert.True(resend);
 
       string note;
       Assert.Equal(1u, reader.StringCount);
@@ -74,18 +65,19 @@ public class J21SaveAndRestoreTests {
       Assert.Equal(1u, reader.PropertyListCount);
       Assert.True(reader.Restore(0, ref restored).IsOK);
       Assert.Equal("12", restored.GetProperty("Exposure=long").Value);
-    });
+    }
   }
 
   [Fact]
   public void WhatIsNotStoredOrDoesNotApplyIsReported() {
-    WithConnectedDevice("02:00:00:00:21:02", device => {
+    using (TestCamera camera = new TestCamera(new PvStreamingChannelSourceDefault(), "02:00:00:00:21:02")) {
+      PvDevice device = camera.Device;
       PvGenParameterArray parameters = device.Parameters;
       PvStringList blackList = new PvStringList();
       blackList.Add("Width");
       string stored, format;
-      Assert.True(device.Parameters.GetEnumValue("PixelFormat", out stored).IsOK);
-      Assert.True(device.Parameters.SetIntegerValue("Width", 320).IsOK);
+      Assert.True(parameters.GetEnumValue("PixelFormat", out stored).IsOK);
+      Assert.True(parameters.SetIntegerValue("Width", 320).IsOK);
       PvConfigurationWriter writer = new PvConfigurationWriter();
       Assert.True(writer.Store(parameters, "AllButWidth", Opaque(blackList)).IsOK);
       Assert.True(writer.Store(ref device, "Camera").IsOK);
@@ -99,8 +91,8 @@ public class J21SaveAndRestoreTests {
       reader.SetErrorList(Opaque(errors), "Camera: ");
       Assert.Equal(eBUSDotNet.PV_NOT_FOUND, reader.Restore("Missing", ref device).PvCode);
 
-      Assert.True(device.Parameters.SetIntegerValue("Width", 64).IsOK);
-      Assert.True(device.Parameters.SetEnumValue("PixelFormat", stored == "Mono16" ? "Mono8" : "Mono16").IsOK);
+      Assert.True(parameters.SetIntegerValue("Width", 64).IsOK);
+      Assert.True(parameters.SetEnumValue("PixelFormat", stored == "Mono16" ? "Mono8" : "Mono16").IsOK);
       Assert.True(reader.Restore("AllButWidth", ref parameters).IsOK);
       Assert.Equal(64, Width(device));
       PvResult partly = reader.Restore("Camera", ref device);
@@ -108,8 +100,8 @@ public class J21SaveAndRestoreTests {
       Assert.Contains("Width", partly.Description);
       Assert.Equal(1u, errors.PvSize);
       Assert.StartsWith("Camera: Width=99999", errors.GetItem(0));
-      Assert.True(device.Parameters.GetEnumValue("PixelFormat", out format).IsOK);
+      Assert.True(parameters.GetEnumValue("PixelFormat", out format).IsOK);
       Assert.Equal(stored, format);
-    });
+    }
   }
 }

@@ -185,6 +185,15 @@ static void *si_store_device(void *p, void *d, const char16_t *n) {
 SI_EXPORT void *CSharp_PvConfigurationWriter_Store__SWIG_0(void *p, void *d, const char16_t *n) { return si_store_device(p, d, n); }
 SI_EXPORT void *CSharp_PvConfigurationWriter_Store__SWIG_1(void *p, void *d) { return si_store_device(p, d, u""); }
 
+static void *si_store_stream(void *p, void *s, const char16_t *n) {
+  if (!n) { gSwigReceive.ArgumentNull("null string", "aName"); return nullptr; }
+  if (!s) return si_result(PV_INVALID_PARAMETER, "No stream was given.");
+  si_store_array(C(p), SI_ITEM_STREAM, &static_cast<SiStream *>(s)->parameters, n, nullptr);
+  return si_result(PV_OK);
+}
+SI_EXPORT void *CSharp_PvConfigurationWriter_Store__SWIG_2(void *p, void *s, const char16_t *n) { return si_store_stream(p, s, n); }
+SI_EXPORT void *CSharp_PvConfigurationWriter_Store__SWIG_3(void *p, void *s) { return si_store_stream(p, s, u""); }
+
 
 SI_EXPORT void *CSharp_PvConfigurationWriter_Store__SWIG_4(void *p, const char16_t *s, const char16_t *n) {
   if (!s || !n) { gSwigReceive.ArgumentNull("null string", s ? "aName" : "aString"); return nullptr; }
@@ -288,6 +297,13 @@ static void *si_restore_device(void *p, const char16_t *n, uint32_t i, void *d) 
   if (!v->entry || !v->entry->features) return si_result(PV_NOT_CONNECTED, "The device is not connected.");
   return si_restore_array(C(p), *item, v->entry->features);
 }
+static void *si_restore_stream(void *p, const char16_t *n, uint32_t i, void *s) {
+  SiResult *fail;
+  SiConfigItem *item = si_item(p, SI_ITEM_STREAM, n, i, fail);
+  if (!item) return fail;
+  if (!s) return si_result(PV_INVALID_PARAMETER, "No stream was given.");
+  return si_restore_array(C(p), *item, &static_cast<SiStream *>(s)->parameters);
+}
 static void *si_restore_string(void *p, const char16_t *n, uint32_t i, void *s) {
   if (!s) { gSwigReceive.ArgumentNull("PvString & type is null", "aValue"); return nullptr; }
   SiResult *fail;
@@ -325,6 +341,8 @@ SI_EXPORT void *CSharp_PvConfigurationReader_GetDeviceName(void *p, uint32_t i, 
 SI_EXPORT void *CSharp_PvConfigurationReader_Restore__SWIG_0(void *p, const char16_t *n, void *d) { SI_NAMED(n) return si_restore_device(p, n, 0, d); }
 SI_EXPORT void *CSharp_PvConfigurationReader_Restore__SWIG_1(void *p, uint32_t i, void *d) { return si_restore_device(p, nullptr, i, d); }
 SI_EXPORT void *CSharp_PvConfigurationReader_GetStreamName(void *p, uint32_t i, void *s) { return si_item_name(p, SI_ITEM_STREAM, i, s); }
+SI_EXPORT void *CSharp_PvConfigurationReader_Restore__SWIG_2(void *p, const char16_t *n, void *s) { SI_NAMED(n) return si_restore_stream(p, n, 0, s); }
+SI_EXPORT void *CSharp_PvConfigurationReader_Restore__SWIG_3(void *p, uint32_t i, void *s) { return si_restore_stream(p, nullptr, i, s); }
 SI_EXPORT void *CSharp_PvConfigurationReader_GetStringName(void *p, uint32_t i, void *s) { return si_item_name(p, SI_ITEM_STRING, i, s); }
 SI_EXPORT void *CSharp_PvConfigurationReader_Restore__SWIG_4(void *p, const char16_t *n, void *s) { SI_NAMED(n) return si_restore_string(p, n, 0, s); }
 SI_EXPORT void *CSharp_PvConfigurationReader_Restore__SWIG_5(void *p, uint32_t i, void *s) { return si_restore_string(p, nullptr, i, s); }
