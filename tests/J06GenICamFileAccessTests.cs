@@ -5,28 +5,10 @@ using Xunit;
 
 [Collection("Network")]
 public class J06GenICamFileAccessTests {
-  static void WithConnectedDevice(string aMAC, Action<PvGenParameterArray> aBody) {
-    PvSoftDeviceGEV soft = new PvSoftDeviceGEV();
-    Assert.True(soft.AddStream(new PvStreamingChannelSourceDefault()).IsOK);
-    Assert.True(soft.Start(aMAC).IsOK);
-    PvDevice device = null;
-    try {
-      PvResult connected = new PvResult();
-      device = PvDevice.CreateAndConnect(aMAC, ref connected);
-      Assert.True(connected.IsOK);
-      aBody(device.Parameters);
-    } finally {
-      if (device != null) {
-        device.Disconnect();
-        PvDevice.Free(device);
-      }
-      soft.Stop();
-    }
-  }
-
   [Fact]
   public void AFileWrittenToADeviceReadsBackTheSameBytes() {
-    WithConnectedDevice("02:00:00:00:06:01", parameters => {
+    using (TestCamera camera = new TestCamera(new PvStreamingChannelSourceDefault(), "02:00:00:00:06:01")) {
+      PvGenParameterArray parameters = camera.Device.Parameters;
       Assert.True(PvGenFile.IsSupported(ref parameters));
       byte[] written = { 0, 1, 2, 250, 251, 252, 253, 254, 255 };
       long count;
@@ -61,12 +43,13 @@ public class J06GenICamFileAccessTests {
       } finally {
         File.Delete(local);
       }
-    });
+    }
   }
 
   [Fact]
   public void OpeningAFileTheDeviceDoesNotHaveFails() {
-    WithConnectedDevice("02:00:00:00:06:02", parameters => {
+    using (TestCamera camera = new TestCamera(new PvStreamingChannelSourceDefault(), "02:00:00:00:06:02")) {
+      PvGenParameterArray parameters = camera.Device.Parameters;
       PvGenFile file = new PvGenFile();
       Assert.False(PvGenFile.IsReadable(ref parameters, "Missing"));
       PvResult result = file.Open(ref parameters, "Missing", PvGenOpenMode.PvGenOpenModeRead);
@@ -78,6 +61,6 @@ public class J06GenICamFileAccessTests {
       Assert.Equal("Failure", status);
       long count;
       Assert.Equal(eBUSDotNet.PV_STATE_ERROR, file.Read(new byte[4], 4, out count).PvCode);
-    });
+    }
   }
 }

@@ -10,13 +10,8 @@ public class J26DeviceAdapterTests {
 
   [Fact]
   public void AnAdapterReachesTheConnectedDevicesFeaturesAndRegisters() {
-    PvSoftDeviceGEV soft = new PvSoftDeviceGEV();
-    Assert.True(soft.AddStream(new ScratchSource()).IsOK);
-    Assert.True(soft.Start("02:00:00:00:26:01").IsOK);
-    try {
-      PvResult connected = new PvResult();
-      PvDevice device = PvDevice.CreateAndConnect("02:00:00:00:26:01", ref connected);
-      Assert.True(connected.IsOK);
+    using (TestCamera camera = new TestCamera(new ScratchSource(), "02:00:00:00:26:01")) {
+      PvDevice device = camera.Device;
       using (PvDeviceAdapter adapter = new PvDeviceAdapter(device)) {
         Assert.True(adapter.IsConnected());
         Assert.True(adapter.IsGigEVision());
@@ -49,9 +44,6 @@ public class J26DeviceAdapterTests {
         Assert.False(adapter.IsConnected());
         Assert.Equal(eBUSDotNet.PV_NOT_CONNECTED, adapter.GetGenIntegerValue("Width", out width).PvCode);
       }
-      PvDevice.Free(device);
-    } finally {
-      soft.Stop();
     }
   }
 }
