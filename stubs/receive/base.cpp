@@ -47,7 +47,6 @@ SI_EXPORT void *CSharp_PvProperty_Name_get(void *p) { return &si_obj<SiProperty>
 SI_EXPORT void CSharp_PvProperty_Value_set(void *p, void *s) { si_obj<SiProperty>(p)->value.value = s ? si_obj<SiString>(s)->value : wstr(); }
 SI_EXPORT void *CSharp_PvProperty_Value_get(void *p) { return &si_obj<SiProperty>(p)->value; }
 
-
 SI_EXPORT void *CSharp_new_PvPropertyList() { SiPropertyList *l = new SiPropertyList(); l->cursor = l->items.end(); return l; }
 SI_EXPORT void CSharp_delete_PvPropertyList(void *p) { delete si_obj<SiPropertyList>(p); }
 SI_EXPORT void CSharp_PvPropertyList_Clear(void *p) { SiPropertyList *l = si_obj<SiPropertyList>(p); l->items.clear(); l->cursor = l->items.end(); }
