@@ -204,6 +204,9 @@ SI_EXPORT uint32_t CSharp_PvDevice_PayloadSize_get(void *p) {
   return q && q->GetInt(v) == PV_OK ? (uint32_t)v : 0;
 }
 SI_EXPORT int CSharp_PvDevice_Connected_get(void *p) { return V(p)->entry != nullptr; }
+// No device of the stand-in's world draws power through its link.
+SI_EXPORT int CSharp_PvDevice_BraverelPowered_get(void *p) { return 0; }
+SI_EXPORT int CSharp_PvDeviceGEV_IsBraverelPowered_get(void *p) { return 0; }
 
 // PvDeviceGEV
 SI_EXPORT void *CSharp_new_PvDeviceGEV() { return new SiReceiverDevice(SI_DEVICE_GEV); }
