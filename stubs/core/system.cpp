@@ -182,16 +182,8 @@ SI_EXPORT void *CSharp_PvSystem_FindDevice(void *p, const char16_t *t, void **in
   }
   return si_result(PV_NOT_FOUND, "No device of that ID was found.");
 }
-SI_EXPORT void *CSharp_PvSystem_RegisterEventSink(void *p, void *s) {
-  if (!s) return si_result(PV_INVALID_PARAMETER);
-  Y(p)->sinks.push_back(static_cast<SiSystemSink *>(s));
-  return si_result(PV_OK);
-}
-SI_EXPORT void *CSharp_PvSystem_UnregisterEventSink(void *p, void *s) {
-  auto &v = Y(p)->sinks;
-  for (auto it = v.begin(); it != v.end(); ++it) if (*it == s) { v.erase(it); return si_result(PV_OK); }
-  return si_result(PV_NOT_FOUND);
-}
+SI_EXPORT void *CSharp_PvSystem_RegisterEventSink(void *p, void *s) { return si_register(Y(p)->sinks, s); }
+SI_EXPORT void *CSharp_PvSystem_UnregisterEventSink(void *p, void *s) { return si_unregister(Y(p)->sinks, s); }
 SI_EXPORT void *CSharp_PvSystem_GetInterface(void *p, uint32_t i) { return i < Y(p)->interfaces.size() ? Y(p)->interfaces[i].get() : nullptr; }
 SI_EXPORT void *CSharp_PvSystem_GetDeviceInfo(void *p, uint32_t n) {
   for (auto &iface : Y(p)->interfaces) {

@@ -396,18 +396,6 @@ static void *si_add_stream(void *p, void *s) {
   return si_result(PV_OK);
 }
 
-static void *si_register_sink(void *p, void *s) {
-  if (!s) return si_result(PV_INVALID_PARAMETER);
-  for (auto *k : D(p)->sinks) if (k == s) return si_result(PV_STATE_ERROR, "The sink is already registered.");
-  D(p)->sinks.push_back(static_cast<SiDeviceEventSink *>(s));
-  return si_result(PV_OK);
-}
-
-static void *si_unregister_sink(void *p, void *s) {
-  auto &v = D(p)->sinks;
-  for (auto it = v.begin(); it != v.end(); ++it) if (*it == s) { v.erase(it); return si_result(PV_OK); }
-  return si_result(PV_NOT_FOUND);
-}
 
 static void *si_xml(void *p, void *s) {
   if (s) static_cast<SiString *>(s)->value = D(p)->XML();
@@ -418,8 +406,8 @@ static void *si_xml(void *p, void *s) {
   SI_EXPORT void *CSharp_##C##_SetUserSetCount(void *p, uint32_t n) { D(p)->userSetCount = n; return si_result(PV_OK); } \
   SI_EXPORT void *CSharp_##C##_SetUserSetNotify(void *p, void *n) { D(p)->userSetNotify = n; return si_result(PV_OK); } \
   SI_EXPORT void *CSharp_##C##_SetActionHandler(void *p, void *h) { D(p)->actionHandler = h; return si_result(PV_OK); } \
-  SI_EXPORT void *CSharp_##C##_RegisterEventSink(void *p, void *s) { return si_register_sink(p, s); } \
-  SI_EXPORT void *CSharp_##C##_UnregisterEventSink(void *p, void *s) { return si_unregister_sink(p, s); } \
+  SI_EXPORT void *CSharp_##C##_RegisterEventSink(void *p, void *s) { return si_register(D(p)->sinks, s); } \
+  SI_EXPORT void *CSharp_##C##_UnregisterEventSink(void *p, void *s) { return si_unregister(D(p)->sinks, s); } \
   SI_EXPORT void *CSharp_##C##_Start(void *p, const char16_t *m) { \
     if (!m) { gSwigEdge.ArgumentNull("null string", "aMACAddress"); return nullptr; } \
     return si_result_of(D(p)->Start(m, nullptr)); } \

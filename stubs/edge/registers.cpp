@@ -128,16 +128,8 @@ SI_EXPORT void *CSharp_IPvRegister_ReadFloat(void *p, float *v) { *v = 0; return
 SI_EXPORT void *CSharp_IPvRegister_WriteFloat(void *p, float v) { return si_result(G(p)->Write((uint8_t *)&v, 4, 0)); }
 SI_EXPORT void *CSharp_IPvRegister_ReadDouble(void *p, double *v) { *v = 0; return si_result(G(p)->Read((uint8_t *)v, 8, 0)); }
 SI_EXPORT void *CSharp_IPvRegister_WriteDouble(void *p, double v) { return si_result(G(p)->Write((uint8_t *)&v, 8, 0)); }
-SI_EXPORT void *CSharp_IPvRegister_AddEventSink(void *p, void *s) {
-  if (!s) return si_result(PV_INVALID_PARAMETER);
-  G(p)->sinks.push_back(static_cast<SiRegisterSink *>(s));
-  return si_result(PV_OK);
-}
-SI_EXPORT void *CSharp_IPvRegister_RemoveEventSink(void *p, void *s) {
-  auto &v = G(p)->sinks;
-  for (auto it = v.begin(); it != v.end(); ++it) if (*it == s) { v.erase(it); return si_result(PV_OK); }
-  return si_result(PV_NOT_FOUND);
-}
+SI_EXPORT void *CSharp_IPvRegister_AddEventSink(void *p, void *s) { return si_register(G(p)->sinks, s); }
+SI_EXPORT void *CSharp_IPvRegister_RemoveEventSink(void *p, void *s) { return si_unregister(G(p)->sinks, s); }
 
 // IPvRegisterMap
 SI_EXPORT void CSharp_delete_IPvRegisterMap(void *p) {}

@@ -94,5 +94,17 @@ struct SiSwigModule {
   } \
   SI_EXPORT void SWIGRegisterStringCallback_##mod(SiStringCallback aCallback) { var.stringCallback = aCallback; }
 
+// Event sinks of an object: registered once each; unregistering one that is not there fails.
+template <typename T> SiResult *si_register(std::vector<T *> &aList, void *aSink) {
+  if (!aSink) return si_result(PV_INVALID_PARAMETER, "No event sink was given.");
+  for (auto *k : aList) if (k == aSink) return si_result(PV_STATE_ERROR, "The event sink is already registered.");
+  aList.push_back(static_cast<T *>(aSink));
+  return si_result(PV_OK);
+}
+template <typename T> SiResult *si_unregister(std::vector<T *> &aList, void *aSink) {
+  for (auto it = aList.begin(); it != aList.end(); ++it) if (*it == aSink) { aList.erase(it); return si_result(PV_OK); }
+  return si_result(PV_NOT_FOUND, "The event sink is not registered.");
+}
+
 // Handles: every native object is a C++ object behind the pointer the wrapper holds.
 template <typename T> inline T *si_obj(void *p) { return static_cast<T *>(p); }

@@ -171,17 +171,8 @@ SI_EXPORT void *CSharp_PvDevice_WriteMemory(void *p, int64_t a, uint8_t *d, int6
   return si_result(v->entry->writeMemory((uint64_t)a, d, (uint32_t)n));
 }
 SI_EXPORT void *CSharp_PvDevice_WaitForMessagingChannelIdle(void *p, uint32_t t) { return si_result(V(p)->entry ? PV_OK : PV_NOT_CONNECTED); }
-SI_EXPORT void *CSharp_PvDevice_RegisterEventSink(void *p, void *s) {
-  if (!s) return si_result(PV_INVALID_PARAMETER);
-  for (auto *k : V(p)->sinks) if (k == s) return si_result(PV_STATE_ERROR);
-  V(p)->sinks.push_back(static_cast<SiDeviceSink *>(s));
-  return si_result(PV_OK);
-}
-SI_EXPORT void *CSharp_PvDevice_UnregisterEventSink(void *p, void *s) {
-  auto &v = V(p)->sinks;
-  for (auto it = v.begin(); it != v.end(); ++it) if (*it == s) { v.erase(it); return si_result(PV_OK); }
-  return si_result(PV_NOT_FOUND);
-}
+SI_EXPORT void *CSharp_PvDevice_RegisterEventSink(void *p, void *s) { return si_register(V(p)->sinks, s); }
+SI_EXPORT void *CSharp_PvDevice_UnregisterEventSink(void *p, void *s) { return si_unregister(V(p)->sinks, s); }
 SI_EXPORT void *CSharp_PvDevice_GetUniqueID(void *p, void *s) {
   SiReceiverDevice *d = V(p);
   SiDeviceEntry *e = d->entry ? d->entry : d->lost;

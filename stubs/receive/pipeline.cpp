@@ -149,16 +149,8 @@ SI_EXPORT void *CSharp_PvPipeline_Reset(void *p) {
   l->Notify(SI_PIPE_RESET);
   return si_result(was ? l->Start() : PV_OK);
 }
-SI_EXPORT void *CSharp_PvPipeline_RegisterEventSink(void *p, void *s) {
-  if (!s) return si_result(PV_INVALID_PARAMETER);
-  L(p)->sinks.push_back(static_cast<SiPipelineSink *>(s));
-  return si_result(PV_OK);
-}
-SI_EXPORT void *CSharp_PvPipeline_UnregisterEventSink(void *p, void *s) {
-  auto &v = L(p)->sinks;
-  for (auto it = v.begin(); it != v.end(); ++it) if (*it == s) { v.erase(it); return si_result(PV_OK); }
-  return si_result(PV_NOT_FOUND);
-}
+SI_EXPORT void *CSharp_PvPipeline_RegisterEventSink(void *p, void *s) { return si_register(L(p)->sinks, s); }
+SI_EXPORT void *CSharp_PvPipeline_UnregisterEventSink(void *p, void *s) { return si_unregister(L(p)->sinks, s); }
 SI_EXPORT void CSharp_PvPipeline_BufferSize_set(void *p, uint32_t v) { L(p)->bufferSize = v; }
 SI_EXPORT uint32_t CSharp_PvPipeline_BufferSize_get(void *p) { return L(p)->Size(); }
 SI_EXPORT void CSharp_PvPipeline_BufferCount_set(void *p, uint32_t v) {
@@ -237,16 +229,8 @@ SI_EXPORT void *CSharp_new_PvAcquisitionStateManager__SWIG_2(void *d) { return C
 SI_EXPORT void CSharp_delete_PvAcquisitionStateManager(void *p) { delete A(p); }
 SI_EXPORT void *CSharp_PvAcquisitionStateManager_Start(void *p) { return si_result(A(p)->Drive(true)); }
 SI_EXPORT void *CSharp_PvAcquisitionStateManager_Stop(void *p) { return si_result(A(p)->Drive(false)); }
-SI_EXPORT void *CSharp_PvAcquisitionStateManager_RegisterEventSink(void *p, void *s) {
-  if (!s) return si_result(PV_INVALID_PARAMETER);
-  A(p)->sinks.push_back(static_cast<SiAcquisitionSink *>(s));
-  return si_result(PV_OK);
-}
-SI_EXPORT void *CSharp_PvAcquisitionStateManager_UnregisterEventSink(void *p, void *s) {
-  auto &v = A(p)->sinks;
-  for (auto it = v.begin(); it != v.end(); ++it) if (*it == s) { v.erase(it); return si_result(PV_OK); }
-  return si_result(PV_NOT_FOUND);
-}
+SI_EXPORT void *CSharp_PvAcquisitionStateManager_RegisterEventSink(void *p, void *s) { return si_register(A(p)->sinks, s); }
+SI_EXPORT void *CSharp_PvAcquisitionStateManager_UnregisterEventSink(void *p, void *s) { return si_unregister(A(p)->sinks, s); }
 SI_EXPORT int CSharp_PvAcquisitionStateManager_State_get(void *p) { return A(p)->state; }
 SI_EXPORT uint32_t CSharp_PvAcquisitionStateManager_Source_get(void *p) { return A(p)->source; }
 SI_EXPORT void *CSharp_new_PvAcquisitionStateEventSink() { return new SiAcquisitionSink(); }

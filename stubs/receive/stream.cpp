@@ -199,16 +199,8 @@ static void *si_retrieve(void *p, void **b, void *r, uint32_t timeout) {
 }
 SI_EXPORT void *CSharp_PvStream_RetrieveBuffer__SWIG_0(void *p, void **b, void *r, uint32_t t) { return si_retrieve(p, b, r, t); }
 SI_EXPORT void *CSharp_PvStream_RetrieveBuffer__SWIG_1(void *p, void **b, void *r) { return si_retrieve(p, b, r, 0xFFFFFFFFu); }
-SI_EXPORT void *CSharp_PvStream_RegisterEventSink(void *p, void *s) {
-  if (!s) return si_result(PV_INVALID_PARAMETER);
-  T(p)->sinks.push_back(static_cast<SiStreamSink *>(s));
-  return si_result(PV_OK);
-}
-SI_EXPORT void *CSharp_PvStream_UnregisterEventSink(void *p, void *s) {
-  auto &v = T(p)->sinks;
-  for (auto it = v.begin(); it != v.end(); ++it) if (*it == s) { v.erase(it); return si_result(PV_OK); }
-  return si_result(PV_NOT_FOUND);
-}
+SI_EXPORT void *CSharp_PvStream_RegisterEventSink(void *p, void *s) { return si_register(T(p)->sinks, s); }
+SI_EXPORT void *CSharp_PvStream_UnregisterEventSink(void *p, void *s) { return si_unregister(T(p)->sinks, s); }
 SI_EXPORT uint32_t CSharp_PvStream_QueuedBufferCount_get(void *p) { std::lock_guard<std::mutex> g(T(p)->lock); return (uint32_t)T(p)->pending.size(); }
 SI_EXPORT uint32_t CSharp_PvStream_QueuedBufferMaximum_get(void *p) { return T(p)->maximum; }
 SI_EXPORT uint16_t CSharp_PvStream_Channel_get(void *p) { return (uint16_t)T(p)->channel; }
