@@ -36,3 +36,21 @@ SiDeviceEntry *SiWorld::FindByMAC(const wstr &aMAC) {
   return nullptr;
 }
 
+
+bool SiWorld::Listen(const wstr &aIP, uint16_t aPort, SiStreamReceiver *aReceiver) {
+  std::lock_guard<std::recursive_mutex> g(lock);
+  return listeners.emplace(std::make_pair(aIP, aPort), aReceiver).second;
+}
+
+void SiWorld::Unlisten(SiStreamReceiver *aReceiver) {
+  std::lock_guard<std::recursive_mutex> g(lock);
+  for (auto it = listeners.begin(); it != listeners.end();) {
+    if (it->second == aReceiver) it = listeners.erase(it); else ++it;
+  }
+}
+
+SiStreamReceiver *SiWorld::Listener(const wstr &aIP, uint16_t aPort) {
+  std::lock_guard<std::recursive_mutex> g(lock);
+  auto it = listeners.find(std::make_pair(aIP, aPort));
+  return it == listeners.end() ? nullptr : it->second;
+}

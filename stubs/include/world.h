@@ -60,4 +60,10 @@ struct SiWorld {
   void Forget(SiLinkObserver *aObserver);
   // Starts the devices of the STANDIN_DEVICES file that are not running yet.
   void LoadSettings();
+  // Receivers that listen on a local address and port without a device (what a transmitter sends
+  // to that address and port reaches them).
+  std::map<std::pair<wstr, uint16_t>, SiStreamReceiver *> listeners;
+  bool Listen(const wstr &aIP, uint16_t aPort, SiStreamReceiver *aReceiver);
+  void Unlisten(SiStreamReceiver *aReceiver);
+  SiStreamReceiver *Listener(const wstr &aIP, uint16_t aPort);
 };

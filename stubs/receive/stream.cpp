@@ -39,6 +39,16 @@ static uint16_t sNextPort = 49152;
 
 uint32_t SiStream::Open(SiDeviceEntry *e, uint32_t aChannel, uint16_t aLocalPort) {
   if (open) return PV_STATE_ERROR;
+  // No device of that info: a GigE Vision stream given a port listens there (for a transmitter).
+  if (!e && aLocalPort && type == SI_STREAM_GEV) {
+    if (!SiWorld::Get().Listen(localIP, aLocalPort, this)) return PV_BUSY;
+    entry = nullptr;
+    remote.clear();
+    localPort = aLocalPort;
+    channel = aChannel;
+    open = true;
+    return PV_OK;
+  }
   if (!e) return PV_NOT_FOUND;
   if (!e->openStream) return PV_NOT_SUPPORTED;
   std::lock_guard<std::recursive_mutex> g(SiWorld::Get().lock);
@@ -54,7 +64,8 @@ uint32_t SiStream::Open(SiDeviceEntry *e, uint32_t aChannel, uint16_t aLocalPort
 
 uint32_t SiStream::Close() {
   if (!open) return PV_STATE_ERROR;
-  if (entry->closeStream && entry->online) entry->closeStream(channel, this);
+  if (!entry) SiWorld::Get().Unlisten(this);
+  else if (entry->closeStream && entry->online) entry->closeStream(channel, this);
   open = false;
   Abort();
   return PV_OK;
@@ -148,6 +159,7 @@ static const char *si_stream_text(uint32_t c) {
     case PV_NOT_FOUND: return "No device of that ID is on the network.";
     case PV_INVALID_PARAMETER: return "The device has no such stream channel.";
     case PV_STATE_ERROR: return "The stream is already open.";
+    case PV_BUSY: return "Another stream listens on that address and port.";
     default: return "";
   }
 }
