@@ -26,7 +26,7 @@ static bool si_valid_mac(const wstr &aMAC) {
   return m.size() == 17 && sscanf(m.c_str(), "%2x:%2x:%2x:%2x:%2x:%2x%c", &v[0], &v[1], &v[2], &v[3], &v[4], &v[5], &tail) == 6;
 }
 
-static bool si_loopback(const wstr &aIP) {
+bool si_loopback(const wstr &aIP) {
   unsigned a, b, c, d;
   char tail;
   std::string s = si_a(aIP);

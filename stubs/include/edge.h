@@ -29,6 +29,9 @@ struct SiDirector {
   template <typename F> F Slot(int aSlot) const { return reinterpret_cast<F>(slot[aSlot]); }
 };
 
+// True for an address in 127.0.0.0/8, the range of the stand-in's only adapter (loopback).
+bool si_loopback(const wstr &aIP);
+
 // Copies the result that a director delegate returned (a managed-owned native result).
 SiResult si_take(void *aResult);
 
@@ -250,6 +253,8 @@ struct SiChannel {
   uint64_t framesLeft = 0;  // 0: continuous
 };
 
+struct SiTransmitter;
+
 // IPvVirtualDeviceGEV / IPvSoftDeviceGEV / PvSoftDeviceGEV / PvVirtualDeviceGEV.
 struct SiDevice {
   SiVirtualDeviceInfo info;
@@ -272,6 +277,7 @@ struct SiDevice {
   int64_t acquisitionMode = 0;  // Continuous, SingleFrame, MultiFrame
   int64_t frameCount = 1;
   bool acquiring = false;
+  std::vector<SiTransmitter *> transmitters;  // PvVirtualDeviceGEV.AddTransmitterGEV
   SiDevice();
   virtual ~SiDevice();
   uint32_t AcquisitionStart();
