@@ -83,12 +83,12 @@ public class PvDeviceSerialPortEchoSink : IDisposable {
     SwigDirectorConnect();
   }
 
-  public unsafe void OnTransmitted(string aDeviceID, PvDeviceSerial aPort, byte *aBytes, uint aByteCount, ulong aTimestamp) {
+  public unsafe virtual void OnTransmitted(string aDeviceID, PvDeviceSerial aPort, byte *aBytes, uint aByteCount, ulong aTimestamp) {
     if (SwigDerivedClassHasMethod("OnTransmitted", swigMethodTypes0)) eBUSDotNetReceivePINVOKE.PvDeviceSerialPortEchoSink_OnTransmittedSwigExplicitPvDeviceSerialPortEchoSink(swigCPtr, aDeviceID, (int)aPort, (IntPtr) aBytes, aByteCount, aTimestamp); else eBUSDotNetReceivePINVOKE.PvDeviceSerialPortEchoSink_OnTransmitted(swigCPtr, aDeviceID, (int)aPort, (IntPtr) aBytes, aByteCount, aTimestamp);
     if (eBUSDotNetReceivePINVOKE.SWIGPendingException.Pending) throw eBUSDotNetReceivePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public unsafe void OnRead(string aDeviceID, PvDeviceSerial aPort, byte *aBytes, uint aByteCount, ulong aTimestamp) {
+  public unsafe virtual void OnRead(string aDeviceID, PvDeviceSerial aPort, byte *aBytes, uint aByteCount, ulong aTimestamp) {
     if (SwigDerivedClassHasMethod("OnRead", swigMethodTypes1)) eBUSDotNetReceivePINVOKE.PvDeviceSerialPortEchoSink_OnReadSwigExplicitPvDeviceSerialPortEchoSink(swigCPtr, aDeviceID, (int)aPort, (IntPtr) aBytes, aByteCount, aTimestamp); else eBUSDotNetReceivePINVOKE.PvDeviceSerialPortEchoSink_OnRead(swigCPtr, aDeviceID, (int)aPort, (IntPtr) aBytes, aByteCount, aTimestamp);
     if (eBUSDotNetReceivePINVOKE.SWIGPendingException.Pending) throw eBUSDotNetReceivePINVOKE.SWIGPendingException.Retrieve();
   }
