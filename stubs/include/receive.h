@@ -28,3 +28,31 @@ struct SiReceiverDevice : SiLinkObserver {
   void OnLinkReconnected(SiDeviceEntry *aDevice) override;
   void OnEvent(SiDeviceEntry *aDevice, uint16_t aEventID, uint16_t aChannel, uint64_t aBlockID, uint64_t aTimestamp, const uint8_t *aData, uint32_t aLength) override;
 };
+
+// PvDeviceAdapter: the connected device that serial ports and buses are opened through.
+struct SiDeviceAdapter {
+  SiReceiverDevice *device = nullptr;
+};
+
+// The ports a device of the stand-in has: two UARTs (Serial0, Serial1) and one bulk port (Bulk0),
+// which also carries its I2C and SPI buses.
+enum { SI_SERIAL_0 = 0, SI_SERIAL_1 = 1, SI_BULK_0 = 2 };
+bool si_has_port(SiReceiverDevice *aDevice, int aPort);
+// The device's ID as the echo sinks name it (its MAC, or its GUID over USB).
+wstr si_device_id(SiDeviceEntry *aEntry);
+// Waits up to aTimeout ms for aReady (checked under the world lock) to hold.
+bool si_wait(uint32_t aTimeout, const std::function<bool()> &aReady);
+
+// A device serial port (PvDeviceSerialPort, and the port a bridge or camera bridge opens).
+struct SiSerialPort {
+  SiReceiverDevice *device = nullptr;
+  int port = -1;
+  uint64_t sent = 0, received = 0;
+  uint32_t written = 0, total = 0;
+  uint32_t Open(SiReceiverDevice *aDevice, int aPort);
+  uint32_t Close();
+  SiSerialLine *Line();  // null when closed or the device is not connected
+  uint32_t Write(const uint8_t *aData, uint32_t aSize, uint32_t &aWritten);
+  uint32_t Read(uint8_t *aData, uint32_t aSize, uint32_t &aRead, uint32_t aTimeout);
+  ~SiSerialPort() { Close(); }
+};

@@ -4,6 +4,7 @@
 #pragma once
 #include "genapi.h"
 #include "buffer.h"
+#include <deque>
 
 enum SiDeviceKind { SI_KIND_GEV = 0, SI_KIND_BRAVEREL = 1, SI_KIND_U3V = 2, SI_KIND_USB = 3 };
 
@@ -22,6 +23,13 @@ struct SiStreamReceiver {
   virtual ~SiStreamReceiver() {}
   // Fills one of the receiver's queued buffers from aFrame; false when none is queued.
   virtual bool Deliver(SiBuffer *aFrame) = 0;
+};
+
+// One serial port of a device (jobs J22, J23): a loopback, so what is written to it comes back to be
+// read, up to the size of its receive buffer.
+struct SiSerialLine {
+  std::deque<uint8_t> rx;
+  uint32_t rxSize = 4096;
 };
 
 struct SiDeviceEntry {
@@ -43,6 +51,11 @@ struct SiDeviceEntry {
   void *controller = nullptr;  // the receiver holding control access
   std::map<std::string, std::vector<uint8_t>> files;
   void *owner = nullptr;
+  // Its serial ports by PvDeviceSerial number; the memory of each I2C slave address (256 bytes and
+  // the offset the next transfer starts at); what its SPI bus echoed, waiting to be read (J22-J24).
+  std::map<int, SiSerialLine> ports;
+  std::map<uint8_t, std::pair<std::vector<uint8_t>, uint8_t>> i2c;
+  std::deque<uint8_t> spi;
 };
 
 struct SiWorld {
