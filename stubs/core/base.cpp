@@ -219,10 +219,6 @@ SI_EXPORT char16_t *CSharp_PvString_Unicode_get(void *p) { return si_ret(si_obj<
 SI_EXPORT int CSharp_PvString_Length_get(void *p) { return (int)si_obj<SiString>(p)->value.size(); }
 
 // PvStringList
-struct SiStringList {
-  std::vector<wstr> items;
-  size_t cursor = 0;
-};
 SI_EXPORT void CSharp_delete_PvStringList(void *p) { delete si_obj<SiStringList>(p); }
 SI_EXPORT void *CSharp_new_PvStringList() { return new SiStringList(); }
 SI_EXPORT void CSharp_PvStringList_Clear(void *p) { si_obj<SiStringList>(p)->items.clear(); si_obj<SiStringList>(p)->cursor = 0; }

@@ -33,6 +33,11 @@ struct SiString {
   wstr value;
 };
 
+struct SiStringList {
+  std::vector<wstr> items;
+  size_t cursor = 0;
+};
+
 struct SiResult {
   uint32_t code = PV_OK;
   uint32_t oscode = 0;
