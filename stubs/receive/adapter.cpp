@@ -13,11 +13,6 @@ SI_EXPORT void *CSharp_PvDevice_RegisterEventSink(void *p, void *s);
 SI_EXPORT void *CSharp_PvDevice_UnregisterEventSink(void *p, void *s);
 SI_EXPORT void *CSharp_PvDevice_GetUniqueID(void *p, void *s);
 
-// Its invalidators: the features it watches (their changes reach no managed override).
-struct SiDeviceAdapter : SiGenObserver {
-  SiReceiverDevice *device = nullptr;
-  void OnParameterUpdate(SiGenParameter *aParameter) override {}
-};
 
 static SiDeviceAdapter *D(void *p) { return static_cast<SiDeviceAdapter *>(p); }
 
