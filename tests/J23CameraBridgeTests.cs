@@ -57,6 +57,18 @@ public class J23CameraBridgeTests {
       Assert.Equal(24ul, bridge.BytesSentToCamera);
       Assert.Equal(24ul, bridge.BytesReceivedFromCamera);
 
+      PvConfigurationWriter writer = new PvConfigurationWriter();
+      Assert.True(bridge.Save("Bridge", ref writer).IsOK);
+      parameters.SetIntegerValue("Gain", 30);
+      PvConfigurationReader reader = new PvConfigurationReader();
+      string saved;
+      writer.SaveToString(out saved);
+      Assert.True(reader.LoadFromString(saved).IsOK);
+      PvStringList restoreErrors = new PvStringList();
+      Assert.True(bridge.Load("Bridge", ref reader, ref restoreErrors).IsOK);
+      parameters.GetIntegerValue("Gain", out gain);
+      Assert.Equal(12, gain);
+
       Assert.True(bridge.Disconnect().IsOK);
       Assert.True(bridge.UnregisterEventSink(sink).IsOK);
       PvDevice.Free(receiver);

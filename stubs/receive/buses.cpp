@@ -60,6 +60,8 @@ SI_EXPORT void CSharp_delete_PvDeviceI2CBus(void *p) { delete U(p); }
 SI_EXPORT void *CSharp_PvDeviceI2CBus_Open__SWIG_0(void *p, void *a, int port) { return si_bus_open(p, a, port); }
 SI_EXPORT void *CSharp_PvDeviceI2CBus_Close(void *p) { return si_bus_close(p); }
 SI_EXPORT int CSharp_PvDeviceI2CBus_IsSupported__SWIG_0(void *a, int port) { return si_bus_port(a, port); }
+SI_EXPORT void *CSharp_PvDeviceI2CBus_Open__SWIG_1(void *p, void *a) { return si_bus_open(p, a, SI_BULK_0); }
+SI_EXPORT int CSharp_PvDeviceI2CBus_IsSupported__SWIG_1(void *a) { return si_bus_port(a, SI_BULK_0); }
 SI_EXPORT int CSharp_PvDeviceI2CBus_IsOpened_get(void *p) { return U(p)->device != nullptr; }
 SI_EXPORT void *CSharp_PvDeviceI2CBus_BurstWrite__SWIG_0(void *p, uint8_t s, const uint8_t *d, uint32_t n, int fast) { return si_i2c_write(p, s, -1, d, n); }
 SI_EXPORT void *CSharp_PvDeviceI2CBus_BurstWrite__SWIG_1(void *p, uint8_t s, const uint8_t *d, uint32_t n) { return si_i2c_write(p, s, -1, d, n); }
@@ -102,6 +104,8 @@ SI_EXPORT void CSharp_delete_PvDeviceSPIBus(void *p) { delete U(p); }
 SI_EXPORT void *CSharp_PvDeviceSPIBus_Open__SWIG_0(void *p, void *a, int port) { return si_bus_open(p, a, port); }
 SI_EXPORT void *CSharp_PvDeviceSPIBus_Close(void *p) { return si_bus_close(p); }
 SI_EXPORT int CSharp_PvDeviceSPIBus_IsSupported__SWIG_0(void *a, int port) { return si_bus_port(a, port); }
+SI_EXPORT void *CSharp_PvDeviceSPIBus_Open__SWIG_1(void *p, void *a) { return si_bus_open(p, a, SI_BULK_0); }
+SI_EXPORT int CSharp_PvDeviceSPIBus_IsSupported__SWIG_1(void *a) { return si_bus_port(a, SI_BULK_0); }
 SI_EXPORT int CSharp_PvDeviceSPIBus_IsOpened_get(void *p) { return U(p)->device != nullptr; }
 SI_EXPORT void *CSharp_PvDeviceSPIBus_BurstRead__SWIG_0(void *p, uint8_t *d, uint32_t n, uint32_t *r, uint32_t t) { return si_spi_read(p, d, n, r, t); }
 SI_EXPORT void *CSharp_PvDeviceSPIBus_BurstRead__SWIG_1(void *p, uint8_t *d, uint32_t n, uint32_t *r) { return si_spi_read(p, d, n, r, 0); }

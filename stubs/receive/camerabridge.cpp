@@ -220,7 +220,25 @@ SI_EXPORT void *CSharp_new_PvCameraBridge__SWIG_0(void *d, int port, void *s) {
   b->stream = s;
   return b;
 }
+SI_EXPORT void *CSharp_new_PvCameraBridge__SWIG_1(void *d, int port) { return CSharp_new_PvCameraBridge__SWIG_0(d, port, nullptr); }
 SI_EXPORT void CSharp_delete_PvCameraBridge(void *p) { delete A(p); }
+
+// Save and Load keep the bridge's parameters as a parameter array of the configuration, named by
+// the prefix; what cannot be restored is listed in aErrors.
+SI_EXPORT void *CSharp_PvConfigurationWriter_Store__SWIG_6(void *p, void *a, const char16_t *n);
+SI_EXPORT void *CSharp_PvConfigurationReader_Restore__SWIG_6(void *p, const char16_t *n, void *a);
+SI_EXPORT void CSharp_PvConfigurationReader_SetErrorList(void *p, void *l, const char16_t *x);
+SI_EXPORT void *CSharp_PvCameraBridge_Save(void *p, const char16_t *prefix, void *w) {
+  if (!prefix) { gSwigReceive.ArgumentNull("null string", "aPrefix"); return nullptr; }
+  if (!w) return si_result(PV_INVALID_PARAMETER, "No configuration writer was given.");
+  return CSharp_PvConfigurationWriter_Store__SWIG_6(w, &A(p)->params, prefix);
+}
+SI_EXPORT void *CSharp_PvCameraBridge_Load(void *p, const char16_t *prefix, void *r, void *errors) {
+  if (!prefix) { gSwigReceive.ArgumentNull("null string", "aPrefix"); return nullptr; }
+  if (!r) return si_result(PV_INVALID_PARAMETER, "No configuration reader was given.");
+  if (errors) CSharp_PvConfigurationReader_SetErrorList(r, errors, u"");
+  return CSharp_PvConfigurationReader_Restore__SWIG_6(r, prefix, &A(p)->params);
+}
 SI_EXPORT void *CSharp_PvCameraBridge_GetParameters(void *p) { return &A(p)->params; }
 SI_EXPORT void *CSharp_PvCameraBridge_Disconnect(void *p) { return si_result(A(p)->Disconnect()); }
 // The camera gets every parameter again, once the device is back.

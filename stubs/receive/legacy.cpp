@@ -32,3 +32,5 @@ SI_EXPORT void *CSharp_PvDeviceBraverelProtocol_SetIPConfiguration__SWIG_1(const
 SI_EXPORT void *CSharp_PvDeviceBraverelProtocol_SetIPConfiguration__SWIG_2(const char16_t *m, const char16_t *ip) {
   return CSharp_PvDeviceBraverelProtocol_SetIPConfiguration__SWIG_0(m, ip, u"255.0.0.0", u"0.0.0.0");
 }
+// Nothing makes a native legacy-protocol device object (its members are static).
+SI_EXPORT void CSharp_delete_PvDeviceBraverelProtocol(void *p) {}
