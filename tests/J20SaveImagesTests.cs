@@ -92,6 +92,12 @@ public class J20SaveImagesTests {
     Assert.Equal(new byte[] { 0, 40, 80, 120, 160, 200 }, tif[8..14]);
     foreach (string ext in new[] { ".bmp", ".raw", ".tif" }) File.Delete(path + ext);
 
+    PvBuffer compressed = new PvBuffer();
+    Assert.True(new PvCompressionFilter().Execute(mono, ref compressed).IsOK);
+    Assert.True(writer.Store(compressed, path + ".raw", PvBufferFormatType.PvBufferFormatPTCDecompressedRaw, out written).IsOK);
+    Assert.Equal(new byte[] { 0, 40, 80, 120, 160, 200 }, File.ReadAllBytes(path + ".raw"));
+    File.Delete(path + ".raw");
+
     PvResult result = writer.Store(mono, "/nonexistent-folder/image.png", PvBufferFormatType.PvBufferFormatPNG, out written);
     Assert.Equal(eBUSDotNet.PV_CANNOT_OPEN_FILE, result.PvCode);
     Assert.Equal(0u, written);

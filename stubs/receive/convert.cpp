@@ -11,6 +11,9 @@
 
 extern SiSwigModule gSwigReceive;
 SI_EXPORT void *CSharp_PvImage_Alloc__SWIG_3(void *p, uint32_t w, uint32_t h, int t);
+SI_EXPORT void *CSharp_new_PvDecompressionFilter();
+SI_EXPORT void CSharp_delete_PvDecompressionFilter(void *p);
+SI_EXPORT void *CSharp_PvDecompressionFilter_Execute(void *p, void *i, void *o);
 
 enum Kind { K_MONO, K_BAYER, K_RGB, K_YUV, K_BICOLOR, K_SCF };
 
@@ -375,8 +378,9 @@ SI_EXPORT float CSharp_PvTruesenseConverter_HighLumaNoise_get(void *p) { return 
 SI_EXPORT void CSharp_PvTruesenseConverter_LowLumaNoise_set(void *p, float v) { T(p)->lowNoise = v; }
 SI_EXPORT float CSharp_PvTruesenseConverter_LowLumaNoise_get(void *p) { return T(p)->lowNoise; }
 
-// PvBufferWriter: raw bytes as they are; BMP (24-bit, written here), PNG and TIFF of the image,
-// converted first through the writer's converter to Mono8, Mono16 or RGB8 as the format needs.
+// PvBufferWriter: raw bytes as they are (PTC raw decompresses a compressed buffer first); BMP
+// (24-bit, written here), PNG and TIFF of the image, converted first through the writer's converter
+// to Mono8, Mono16 or RGB8 as the format needs.
 struct SiWriter {
   SiConverter converter;
 };
@@ -448,6 +452,14 @@ static SiResult *si_write_file(SiWriter *w, SiBuffer *b, const char16_t *aName, 
   std::string path = si_a(si_w(aName));
   SiBuffer converted;
   SiImage *im = &b->image;
+  if (aType == SI_PTC_RAW && b->payloadType == SI_PAYLOAD_COMPRESSED) {
+    void *f = CSharp_new_PvDecompressionFilter();
+    SiResult *r = (SiResult *)CSharp_PvDecompressionFilter_Execute(f, b, &converted);
+    CSharp_delete_PvDecompressionFilter(f);
+    if (r->code != PV_OK) return r;
+    delete r;
+    b = &converted;
+  }
   if (aType == SI_BMP || aType == SI_PNG || aType == SI_TIFF) {
     if (b->payloadType != SI_PAYLOAD_IMAGE) return si_result(PV_INVALID_PARAMETER, "The buffer does not hold an image.");
     const Fmt *f = si_fmt(im->pixelType);
