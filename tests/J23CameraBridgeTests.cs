@@ -9,7 +9,7 @@ public class J23CameraBridgeTests {
 
     public override PvResult OnSetParameter(string aName, string aValue) {
       Seen.Add(aName + "=" + aValue);
-      return new PvResult(aValue == "13" ? eBUSDotNet.PV_INVALID_PARAMETER : eBUSDotNet.PV_OK);
+      return aValue == "13" ? new PvResult(eBUSDotNet.PV_BUSY, "The camera is busy with 13.") : new PvResult(eBUSDotNet.PV_OK);
     }
 
     public override void OnError(string aMessage) {
@@ -49,7 +49,8 @@ public class J23CameraBridgeTests {
       PvGenParameterArray parameters = bridge.GetParameters();
       Assert.True(parameters.SetIntegerValue("Gain", 12).IsOK);
       Assert.False(parameters.SetIntegerValue("Gain", 300).IsOK);
-      Assert.Equal(eBUSDotNet.PV_INVALID_PARAMETER, parameters.SetIntegerValue("Gain", 13).PvCode);
+      PvResult refused = parameters.SetIntegerValue("Gain", 13);
+      Assert.Equal((eBUSDotNet.PV_BUSY, "The camera is busy with 13."), (refused.PvCode, refused.Description));
       long gain;
       parameters.GetIntegerValue("Gain", out gain);
       Assert.Equal(12, gain);

@@ -14,9 +14,13 @@ static SiString *S(void *p) { return static_cast<SiString *>(p); }
 
 static const char *sKinds[] = { "an integer", "an enumeration", "a boolean", "a string", "a command", "a float", "a register", "a category" };
 
-// The result of a checked access to p: its code and, unless it is OK, what went wrong.
+// The result of a checked access to p: its code and, unless it is OK, what went wrong (in its
+// owner's own words when it gave them).
 static SiResult *si_gen_result(SiGenParameter *p, uint32_t aCode, bool aWrite, const std::string &aValue = "") {
+  wstr answer;
+  answer.swap(p->answer);
   if (aCode == PV_OK) return si_result(PV_OK);
+  if (!answer.empty()) return si_result(aCode, si_a(answer));
   std::string n = si_a(p->name), d;
   std::ostringstream o;
   switch (aCode) {

@@ -49,6 +49,7 @@ struct SiGenParameter {
   std::vector<SiGenObserver *> observers;
   SiGenParameterArray *array = nullptr;
   SiString nameText;  // the name as the wrappers' Name property reads it
+  wstr answer;  // its owner's own words for the value it last refused, read once by the access's result
   // Bound by the parameter's owner; unset ones make the parameter not available.
   std::function<int64_t()> getInt;
   std::function<uint32_t(int64_t)> setInt;

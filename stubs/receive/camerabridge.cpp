@@ -79,14 +79,15 @@ struct SiCameraBridge {
     }
     return si_w(o.str());
   }
-  // The sinks may refuse a value; then the camera gets it and, once it took it, the value is held.
+  // The sinks may refuse a value (the caller gets the refusing sink's answer); then the camera gets
+  // it and, once it took it, the value is held.
   uint32_t Set(const wstr &aName, SiCameraValue &v, const SiCameraValue &aNew) {
     wstr text = Text(aNew);
     std::vector<SiCameraSink *> s = sinks;
     for (auto *k : s) {
       auto f = reinterpret_cast<void *(*)(const char16_t *, const char16_t *)>(k->slot[0]);
-      void *r = f ? f(aName.c_str(), text.c_str()) : nullptr;
-      if (r && static_cast<SiResult *>(r)->code != PV_OK) return static_cast<SiResult *>(r)->code;
+      SiResult *r = static_cast<SiResult *>(f ? f(aName.c_str(), text.c_str()) : nullptr);
+      if (r && r->code != PV_OK) { params.Get(aName)->answer = r->description.value; return r->code; }
     }
     uint32_t c = Send(Command(v, si_a(text)));
     if (c == PV_OK) { v.i = aNew.i; v.f = aNew.f; v.s = aNew.s; }
