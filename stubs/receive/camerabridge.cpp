@@ -3,7 +3,7 @@
 // setting one sends its command to the camera through the port. The camera behind every port of the
 // stand-in is the port's loopback: it answers a command by echoing it, which the bridge takes as
 // the camera's acknowledgement; it answers no CL protocol or GenCP request, and the stand-in has no
-// CL protocol driver. Saving and loading through configuration writers is not done here.
+// CL protocol driver. Save and Load keep the parameters through a configuration writer and reader.
 //
 // The camera file is the stand-in's own plain text format, one parameter a line, as the
 // STANDIN_DEVICES file has devices: its kind, then Key=Value fields, separated by ';'. Empty lines
