@@ -16,6 +16,7 @@ public class J30TriggersUserSetsActionsTests {
     source.AddSelector(TriggerSelectorEnum.TRIGGER_SELECTOR_FRAMESTART, frameStart);
     source.AddSelectorTriggerCallback(TriggerSelectorEnum.TRIGGER_SELECTOR_FRAMESTART, callback);
     source.AddSource(0, "Software");
+    source.AddSource(1, "Line1");
     using (TestCamera camera = new TestCamera(source, "02:00:00:00:30:01")) {
       PvGenParameterArray parameters = camera.Device.Parameters;
       Assert.True(parameters.SetIntegerValue("Width", 16).IsOK);
@@ -28,8 +29,14 @@ public class J30TriggersUserSetsActionsTests {
       PvBuffer received;
       PvResult operation = new PvResult();
       Assert.Equal(eBUSDotNet.PV_TIMEOUT, camera.Stream.RetrieveBuffer(out received, ref operation, 100).PvCode);
+      Assert.Equal(IPvTriggerSelector.State.State_Armed, frameStart.TriggerState);
+      Assert.True(parameters.SetEnumValue("TriggerSource", "Line1").IsOK);
+      parameters.ExecuteCommand("TriggerSoftware");
+      Assert.Empty(callback.Fired);
+      Assert.True(parameters.SetEnumValue("TriggerSource", "Software").IsOK);
       Assert.True(parameters.ExecuteCommand("TriggerSoftware").IsOK);
       Assert.Equal(new[] { "FrameStart" }, callback.Fired.ToArray());
+      Assert.Equal(IPvTriggerSelector.State.State_Fired, frameStart.TriggerState);
       Assert.True(camera.Stream.RetrieveBuffer(out received, ref operation, 2000).IsOK);
       Assert.Equal(1ul, received.BlockID);
     }

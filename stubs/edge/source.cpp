@@ -300,6 +300,7 @@ void SiSource::DefCreateTriggerSoftware(SiRegisterMap *, void *aFactory) {
   p->isDone = []() { return true; };
 }
 
+// A software trigger acts only on a selector whose trigger source is Software (TRIGGER_SOURCE_SOFTWARE, 0).
 void SiSource::DefFireTrigger() {
-  if (selectors.count(currentSelector)) selectors[currentSelector]->Fire();
+  if (selectors.count(currentSelector) && selectors[currentSelector]->source == 0) selectors[currentSelector]->Fire();
 }

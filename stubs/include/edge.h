@@ -103,7 +103,7 @@ struct SiSource;
 
 // IPvTriggerSelector and its kinds: a mode, a source and a state; a fired trigger reaches the
 // selector's callbacks and, when it is the trigger source's frame start, lets one frame out.
-enum { SI_TRIGGER_IDLE = 0, SI_TRIGGER_ARMED = 1, SI_TRIGGER_TRIGGERED = 2 };
+enum { SI_TRIGGER_IDLE = 0, SI_TRIGGER_ARMED = 2, SI_TRIGGER_TRIGGERED = 3 };  // IPvTriggerSelector.State: Disabled, Enabled, Armed, Fired, OneShot
 struct SiTriggerSelector {
   wstr name;
   bool mode = false;
