@@ -39,6 +39,11 @@ public class J30TriggersUserSetsActionsTests {
       Assert.Equal(IPvTriggerSelector.State.State_Fired, frameStart.TriggerState);
       Assert.True(camera.Stream.RetrieveBuffer(out received, ref operation, 2000).IsOK);
       Assert.Equal(1ul, received.BlockID);
+      byte[] mode = new byte[4];
+      Assert.True(camera.Device.ReadMemory(0x30000004, mode, 4).IsOK);
+      Assert.Equal(1, mode[0]);
+      Assert.True(camera.Device.WriteMemory(0x3000000C, new byte[] { 1, 0, 0, 0 }, 4).IsOK);
+      Assert.Equal(2, callback.Fired.Count);
     }
   }
 

@@ -13,10 +13,10 @@ SiResult si_take(void *aResult) {
 }
 
 // Register sink
-SiResult SiRegisterSink::PreRead(SiRegister *r) { auto f = Slot<void *(*)(void *)>(SI_PreRead); return f ? si_take(f(r)) : SiResult(PV_OK); }
+SiResult SiRegisterSink::PreRead(SiRegister *r) { auto f = Slot<void *(*)(void *)>(SI_PreRead); return f ? si_take(f(r)) : DefPreRead(r); }
 void SiRegisterSink::PostRead(SiRegister *r) { auto f = Slot<void (*)(void *)>(SI_PostRead); if (f) f(r); }
 SiResult SiRegisterSink::PreWrite(SiRegister *r) { auto f = Slot<void *(*)(void *)>(SI_PreWrite); return f ? si_take(f(r)) : SiResult(PV_OK); }
-void SiRegisterSink::PostWrite(SiRegister *r) { auto f = Slot<void (*)(void *)>(SI_PostWrite); if (f) f(r); }
+void SiRegisterSink::PostWrite(SiRegister *r) { auto f = Slot<void (*)(void *)>(SI_PostWrite); if (f) f(r); else DefPostWrite(r); }
 SiResult SiRegisterSink::Persist(SiRegister *r, void *s) { auto f = Slot<void *(*)(void *, void *)>(SI_Persist); return f ? si_take(f(r, s)) : SiResult(PV_OK); }
 
 SiSource::~SiSource() {
@@ -232,6 +232,34 @@ void SiSource::DefOnStreamingStart() {
   for (auto &s : selectors) { s.second->height = GetHeight(); s.second->state = SI_TRIGGER_ARMED; }
 }
 
+// The trigger source's registers, from the base address it was given: selector, mode, source and
+// software trigger. A read gives the current selector's state; a write drives it.
+static const char16_t *sTriggerRegisters[] = { u"TriggerSelector", u"TriggerMode", u"TriggerSource", u"TriggerSoftware" };
+void SiSource::DefCreateRegisters(SiRegisterMap *, SiRegisterFactory *aFactory) {
+  if (kind != SI_SOURCE_TRIGGER) return;
+  for (uint32_t i = 0; i < 4; i++) aFactory->Add(sTriggerRegisters[i], triggerRegisterBase + 4 * i, 4, SI_ACCESS_RW, static_cast<SiRegisterSink *>(this), nullptr, false);
+}
+
+SiResult SiSource::DefPreRead(SiRegister *r) {
+  uint32_t i = (r->address - triggerRegisterBase) / 4;
+  if (kind != SI_SOURCE_TRIGGER || r->address < triggerRegisterBase || i > 3) return SiResult(PV_OK);
+  SiTriggerSelector *s = selectors.count(currentSelector) ? selectors[currentSelector] : nullptr;
+  uint32_t v[4] = { (uint32_t)currentSelector, s && s->mode, s ? s->source : 0, 0 };
+  r->Write((const uint8_t *)&v[i], 4, 0);
+  return SiResult(PV_OK);
+}
+
+void SiSource::DefPostWrite(SiRegister *r) {
+  uint32_t i = (r->address - triggerRegisterBase) / 4, v = 0;
+  if (kind != SI_SOURCE_TRIGGER || r->address < triggerRegisterBase || i > 3) return;
+  r->Read((uint8_t *)&v, 4, 0);
+  SiTriggerSelector *s = selectors.count(currentSelector) ? selectors[currentSelector] : nullptr;
+  if (i == 0) currentSelector = (int)v;
+  else if (i == 1 && s) s->mode = v != 0;
+  else if (i == 2 && s) s->source = v;
+  else if (i == 3 && v) FireTrigger();
+}
+
 void SiSource::DefCreateGenApiFeatures(SiRegisterMap *aMap, SiGenApiFactory *aFactory) {
   if (kind != SI_SOURCE_TRIGGER) return;
   CreateTriggerSelector(aMap, aFactory);
@@ -240,12 +268,16 @@ void SiSource::DefCreateGenApiFeatures(SiRegisterMap *aMap, SiGenApiFactory *aFa
   CreateTriggerSoftware(aMap, aFactory);
 }
 
-static SiGenParameter *si_trigger_feature(void *aFactory, const char16_t *aName, int aType) {
+// A trigger feature, bound to its register (the i-th from the base address).
+static SiGenParameter *si_trigger_feature(void *aFactory, SiRegisterMap *aMap, uint32_t aBase, uint32_t i, int aType) {
   SiGenApiFactory *f = static_cast<SiGenApiFactory *>(aFactory);
-  if (!f || f->device->features.Get(aName)) return nullptr;
-  SiGenParameter *p = f->device->features.Add(aName, aType, u"AcquisitionControl");
-  p->nameSpace = 0;
-  return p;
+  if (!f || f->device->features.Get(sTriggerRegisters[i])) return nullptr;
+  f->Reset();
+  f->pending.name = sTriggerRegisters[i];
+  f->pending.nameSpace = 0;
+  f->pending.access = i == 3 ? SI_ACCESS_WO : SI_ACCESS_RW;
+  f->pendingCategory = u"AcquisitionControl";
+  return f->Create(aType, aMap ? aMap->ByAddress(aBase + 4 * i) : nullptr);
 }
 
 static void si_entry(SiGenParameter *p, const wstr &aName, int64_t aValue) {
@@ -256,48 +288,30 @@ static void si_entry(SiGenParameter *p, const wstr &aName, int64_t aValue) {
   p->entries.emplace_back(e);
 }
 
-void SiSource::DefCreateTriggerSelector(SiRegisterMap *, void *aFactory) {
-  SiGenParameter *p = si_trigger_feature(aFactory, u"TriggerSelector", SI_GEN_ENUM);
+void SiSource::DefCreateTriggerSelector(SiRegisterMap *aMap, void *aFactory) {
+  SiGenParameter *p = si_trigger_feature(aFactory, aMap, triggerRegisterBase, 0, SI_GEN_ENUM);
   if (!p) return;
   for (auto &s : selectors) si_entry(p, s.second->name, s.first);
   if (!selectors.empty()) currentSelector = selectors.begin()->first;
   p->selector = true;
   p->selected = { u"TriggerMode", u"TriggerSource", u"TriggerSoftware" };
-  p->getInt = [this]() { return (int64_t)currentSelector; };
-  p->setInt = [this](int64_t v) { currentSelector = (int)v; return (uint32_t)PV_OK; };
 }
 
-void SiSource::DefCreateTriggerMode(SiRegisterMap *, void *aFactory) {
-  SiGenParameter *p = si_trigger_feature(aFactory, u"TriggerMode", SI_GEN_ENUM);
+void SiSource::DefCreateTriggerMode(SiRegisterMap *aMap, void *aFactory) {
+  SiGenParameter *p = si_trigger_feature(aFactory, aMap, triggerRegisterBase, 1, SI_GEN_ENUM);
   if (!p) return;
   si_entry(p, u"Off", 0);
   si_entry(p, u"On", 1);
-  p->getInt = [this]() { return selectors.count(currentSelector) ? (int64_t)selectors[currentSelector]->mode : 0; };
-  p->setInt = [this](int64_t v) {
-    if (!selectors.count(currentSelector)) return (uint32_t)PV_NOT_FOUND;
-    selectors[currentSelector]->mode = v != 0;
-    return (uint32_t)PV_OK;
-  };
 }
 
-void SiSource::DefCreateTriggerSource(SiRegisterMap *, void *aFactory) {
-  SiGenParameter *p = si_trigger_feature(aFactory, u"TriggerSource", SI_GEN_ENUM);
+void SiSource::DefCreateTriggerSource(SiRegisterMap *aMap, void *aFactory) {
+  SiGenParameter *p = si_trigger_feature(aFactory, aMap, triggerRegisterBase, 2, SI_GEN_ENUM);
   if (!p) return;
   for (auto &s : triggerSources) si_entry(p, s.second, s.first);
-  p->getInt = [this]() { return selectors.count(currentSelector) ? (int64_t)selectors[currentSelector]->source : 0; };
-  p->setInt = [this](int64_t v) {
-    if (!selectors.count(currentSelector)) return (uint32_t)PV_NOT_FOUND;
-    selectors[currentSelector]->source = (uint32_t)v;
-    return (uint32_t)PV_OK;
-  };
 }
 
-void SiSource::DefCreateTriggerSoftware(SiRegisterMap *, void *aFactory) {
-  SiGenParameter *p = si_trigger_feature(aFactory, u"TriggerSoftware", SI_GEN_COMMAND);
-  if (!p) return;
-  p->access = SI_ACCESS_WO;
-  p->execute = [this]() { FireTrigger(); return (uint32_t)PV_OK; };
-  p->isDone = []() { return true; };
+void SiSource::DefCreateTriggerSoftware(SiRegisterMap *aMap, void *aFactory) {
+  si_trigger_feature(aFactory, aMap, triggerRegisterBase, 3, SI_GEN_COMMAND);
 }
 
 // A software trigger acts only on a selector whose trigger source is Software (TRIGGER_SOURCE_SOFTWARE, 0).

@@ -46,6 +46,9 @@ struct SiRegisterSink : SiDirector {
   SiResult PreWrite(SiRegister *aRegister);
   void PostWrite(SiRegister *aRegister);
   SiResult Persist(SiRegister *aRegister, void *aStore);
+  // What runs with no managed override (the trigger source keeps its registers through them).
+  virtual SiResult DefPreRead(SiRegister *) { return SiResult(PV_OK); }
+  virtual void DefPostWrite(SiRegister *) {}
 };
 
 // IPvRegisterInfo / IPvRegister: a named block of the device's register space.
@@ -219,7 +222,9 @@ struct SiSource : SiRegisterSink {
   void DefOnClose() {}
   void DefOnStreamingStart();
   void DefOnStreamingStop() {}
-  void DefCreateRegisters(SiRegisterMap *, SiRegisterFactory *) {}
+  void DefCreateRegisters(SiRegisterMap *, SiRegisterFactory *aFactory);
+  SiResult DefPreRead(SiRegister *aRegister) override;
+  void DefPostWrite(SiRegister *aRegister) override;
   void DefCreateGenApiFeatures(SiRegisterMap *aMap, SiGenApiFactory *aFactory);
   bool DefIsPayloadTypeSupported(int aType) { return aType == 1; }
   void DefSetMultiPartAllowed(bool aValue) { multiPartAllowed = aValue; }
