@@ -457,7 +457,6 @@ SI_EXPORT void *CSharp_PvVirtualDeviceGEV_StartListening(void *p, const char16_t
   char mac[32];
   snprintf(mac, sizeof mac, "02:00:%02x:%02x:%02x:%02x", a, b, c, d);
   SiDevice *dev = D(p);
-  dev->info.manufacturer = dev->info.manufacturer;
   return si_result_of(dev->Start(si_w(std::string(mac)).c_str(), ip));
 }
 SI_EXPORT void CSharp_PvVirtualDeviceGEV_StopListening(void *p) { if (D(p)->started) D(p)->Stop(); }
