@@ -8,9 +8,19 @@ public class J30TriggersUserSetsActionsTests {
     public override void TriggerCallbackMethod(IPvTriggerSelector aTriggerSelector) { Fired.Add(aTriggerSelector.Name); }
   }
 
+  class LineTriggerSource : PvStreamingChannelSourceTrigger {
+    public LineTriggerSource() : base(0, 0x30000000) { }
+    public override void CreateGenApiFeatures(IPvRegisterMap aRegisterMap, IPvGenApiFactory aFactory) {
+      base.CreateGenApiFeatures(aRegisterMap, aFactory);
+      aFactory.SetName("Line1Enabled");
+      aFactory.CreateBoolean();
+      aFactory.SetPIsAvailableForEnumEntry("TriggerSource", "Line1", "Line1Enabled");
+    }
+  }
+
   [Fact]
   public void ASoftwareTriggerFromTheReceiverCallsTheCallbackAndLetsAFrameOut() {
-    PvStreamingChannelSourceTrigger source = new PvStreamingChannelSourceTrigger(0, 0x30000000);
+    LineTriggerSource source = new LineTriggerSource();
     PvTriggerSelectorFrameStart frameStart = new PvTriggerSelectorFrameStart();
     Callback callback = new Callback();
     source.AddSelector(TriggerSelectorEnum.TRIGGER_SELECTOR_FRAMESTART, frameStart);
@@ -30,6 +40,8 @@ public class J30TriggersUserSetsActionsTests {
       PvResult operation = new PvResult();
       Assert.Equal(eBUSDotNet.PV_TIMEOUT, camera.Stream.RetrieveBuffer(out received, ref operation, 100).PvCode);
       Assert.Equal(IPvTriggerSelector.State.State_Armed, frameStart.TriggerState);
+      Assert.False(parameters.SetEnumValue("TriggerSource", "Line1").IsOK);
+      Assert.True(parameters.SetBooleanValue("Line1Enabled", true).IsOK);
       Assert.True(parameters.SetEnumValue("TriggerSource", "Line1").IsOK);
       parameters.ExecuteCommand("TriggerSoftware");
       Assert.Empty(callback.Fired);

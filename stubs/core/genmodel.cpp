@@ -133,14 +133,14 @@ uint32_t SiGenParameter::GetEnum(wstr &aValue, int64_t &aInt) {
 
 uint32_t SiGenParameter::SetEnum(const wstr &aValue) {
   SiGenEnumEntry *e = EntryByName(aValue);
-  if (!e || !e->available) return PV_INVALID_PARAMETER;
+  if (!e || !e->Available()) return PV_INVALID_PARAMETER;
   return SetEnum(e->value);
 }
 
 uint32_t SiGenParameter::SetEnum(int64_t aValue) {
   if (!Writable()) return PV_GENERIC_ERROR;
   SiGenEnumEntry *e = EntryByValue(aValue);
-  if (!e || !e->available) return PV_INVALID_PARAMETER;
+  if (!e || !e->Available()) return PV_INVALID_PARAMETER;
   if (!setInt) return PV_NOT_IMPLEMENTED;
   uint32_t r = setInt(aValue);
   if (r == PV_OK) Changed();

@@ -456,8 +456,8 @@ SI_EXPORT void *CSharp_PvGenEnumEntry_GetVisibility(void *p, int *v) { *v = E(p)
 SI_EXPORT void *CSharp_PvGenEnumEntry_GetNameSpace(void *p, int *v) { *v = E(p)->owner ? E(p)->owner->nameSpace : 1; return si_result(PV_OK); }
 SI_EXPORT void *CSharp_PvGenEnumEntry_IsVisible__SWIG_0(void *p, int c, int *v) { return si_flag(v, si_visible(E(p)->visibility, c)); }
 SI_EXPORT int CSharp_PvGenEnumEntry_IsVisible__SWIG_1(void *p, int c) { return si_visible(E(p)->visibility, c); }
-SI_EXPORT void *CSharp_PvGenEnumEntry_IsAvailable(void *p, int *v) { return si_flag(v, E(p)->available); }
-SI_EXPORT int CSharp_PvGenEnumEntry_Available_get(void *p) { return E(p)->available; }
+SI_EXPORT void *CSharp_PvGenEnumEntry_IsAvailable(void *p, int *v) { return si_flag(v, E(p)->Available()); }
+SI_EXPORT int CSharp_PvGenEnumEntry_Available_get(void *p) { return E(p)->Available(); }
 
 // PvGenCategory: a parameter of type SI_GEN_CATEGORY (texts above)
 SI_EXPORT void *CSharp_PvGenCategory_IsVisible__SWIG_0(void *p, int c, int *v) { return si_flag(v, si_visible(P(p)->visibility, c)); }

@@ -281,8 +281,7 @@ SI_EXPORT void *CSharp_IPvGenApiFactory_SetPIsAvailableForEnumEntry(void *p, con
   SiGenParameter *q = si_feature(p, f);
   SiGenEnumEntry *en = q && e ? q->EntryByName(si_w(e)) : nullptr;
   if (!en || !a) return si_result(PV_NOT_FOUND);
-  auto flag = si_flag(p, a);
-  en->available = flag();
+  en->isAvailable = si_flag(p, a);
   return si_result(PV_OK);
 }
 SI_EXPORT void *CSharp_IPvGenApiFactory_SetPIsLockedFor(void *p, const char16_t *f, const char16_t *l) {

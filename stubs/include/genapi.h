@@ -24,7 +24,8 @@ struct SiGenEnumEntry {
   wstr name, displayName, description, toolTip;
   int64_t value = 0;
   int visibility = 0;
-  bool available = true;
+  std::function<bool()> isAvailable;  // unset: always available
+  bool Available() const { return !isAvailable || isAvailable(); }
   SiGenParameter *owner = nullptr;
 };
 

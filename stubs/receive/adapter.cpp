@@ -49,7 +49,7 @@ static int si_is_entry_available(void *p, const char16_t *n, const char16_t *e) 
   if (!e) { gSwigReceive.ArgumentNull("null string", "aEnumEntry"); return 0; }
   SiGenParameter *q = si_feature(p, n);
   SiGenEnumEntry *x = q && q->type == SI_GEN_ENUM ? q->EntryByName(e) : nullptr;
-  return x && x->available;
+  return x && x->Available();
 }
 static void *si_get_integer(void *p, const char16_t *n, int64_t *v) {
   *v = 0;
@@ -61,7 +61,7 @@ static void *si_enum_entries(void *p, const char16_t *n, void *l) {
   list->items.clear();
   list->cursor = 0;
   return si_access(p, n, SI_GEN_ENUM, [list](SiGenParameter *q) {
-    for (auto &e : q->entries) if (e->available) list->items.push_back(e->name);
+    for (auto &e : q->entries) if (e->Available()) list->items.push_back(e->name);
     return (uint32_t)PV_OK;
   });
 }
