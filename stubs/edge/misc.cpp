@@ -107,7 +107,8 @@ static void *si_fire(void *p, uint16_t id, const uint8_t *d, uint32_t n, uint64_
   dev->statistics.events++;
   if (d && n) dev->statistics.eventDatas++;
   std::vector<SiLinkObserver *> l = dev->entry.links;
-  for (auto *o : l) o->OnEvent(&dev->entry, id, channel, block, 0, d, n);
+  uint64_t t = dev->Timestamp();
+  for (auto *o : l) o->OnEvent(&dev->entry, id, channel, block, t, d, n);
   return si_result(PV_OK);
 }
 SI_EXPORT void CSharp_delete_IPvMessageChannel(void *p) {}

@@ -4,6 +4,10 @@
 #include "edge.h"
 #include <chrono>
 
+uint64_t SiDevice::Timestamp() const {
+  return (uint64_t)std::chrono::duration_cast<std::chrono::microseconds>(std::chrono::steady_clock::now().time_since_epoch()).count();
+}
+
 void SiDevice::Stream(SiChannel *c) {
   SiSource *s = c->source;
   s->OnStreamingStart();
@@ -28,7 +32,7 @@ void SiDevice::Stream(SiChannel *c) {
     if (r.code != PV_OK || !b) { std::this_thread::sleep_for(std::chrono::milliseconds(1)); continue; }
     s->PostRetrieveBufferProc();
     b->blockID = ++c->blockID;
-    b->timestamp = (uint64_t)std::chrono::duration_cast<std::chrono::microseconds>(std::chrono::steady_clock::now().time_since_epoch()).count();
+    b->timestamp = Timestamp();
     if (b->acquiredSize == 0) b->acquiredSize = b->size;
     {
       std::lock_guard<std::mutex> g(c->lock);

@@ -318,6 +318,7 @@ struct SiDevice {
   uint32_t AcquisitionStart();
   uint32_t AcquisitionStop();
   void Stream(SiChannel *aChannel);
+  uint64_t Timestamp() const;  // the device's clock (microseconds), as its frames and events carry it
   SiResult Start(const char16_t *aMAC, const char16_t *aIP);
   SiResult Stop();
   void BuildFeatures();
