@@ -70,4 +70,26 @@ public class J28StreamSourcesTests {
       Assert.Equal(new[] { "OnOpen", "OnStreamingStart", "OnStreamingStop", "FreeBuffer", "FreeBuffer" }, source.Calls.ToArray());
     }
   }
+
+  [Fact]
+  public unsafe void TheDefaultSourcesFramesCarryItsSampleChunkWhenEnabled() {
+    using (TestCamera camera = new TestCamera(new PvStreamingChannelSourceDefault(16, 2), "02:00:00:00:28:02")) {
+      PvGenParameterArray parameters = camera.Device.Parameters;
+      Assert.True(parameters.SetBooleanValue("ChunkModeActive", true).IsOK);
+      Assert.True(parameters.SetEnumValue("ChunkSelector", "SampleChunk").IsOK);
+      Assert.True(parameters.SetBooleanValue("ChunkEnable", true).IsOK);
+      Assert.Equal(32u + 72, camera.Device.PayloadSize);
+      PvBuffer buffer = new PvBuffer();
+      buffer.Alloc(camera.Device.PayloadSize);
+      camera.Stream.QueueBuffer(buffer);
+      parameters.ExecuteCommand("AcquisitionStart");
+      PvBuffer received;
+      PvResult operation = new PvResult();
+      Assert.True(camera.Stream.RetrieveBuffer(out received, ref operation, 2000).IsOK);
+      Assert.Equal(64u, received.GetChunkSizeByID(1));
+      byte* chunk = received.GetChunkRawDataByID(1);
+      Assert.Equal(received.BlockID, *(ulong*)chunk);
+      Assert.Equal(received.Timestamp, *(ulong*)(chunk + 8));
+    }
+  }
 }

@@ -224,6 +224,18 @@ void SiSource::FillTestPattern(SiBuffer *b) {
   frame++;
 }
 
+// The native sources' SampleChunk (ID 1), when chunk mode is active and it is enabled: 64 bytes that
+// hold the frame's block ID and timestamp (little-endian), then zeros.
+void SiSource::FillSampleChunk(SiBuffer *b) {
+  if (!si_native_image(kind)) return;
+  b->chunks.clear();
+  if (!GetChunkModeActive() || !GetChunkEnable(1)) return;
+  std::vector<uint8_t> d(64, 0);
+  memcpy(d.data(), &b->blockID, 8);
+  memcpy(d.data() + 8, &b->timestamp, 8);
+  b->chunks.push_back(SiChunk{ 1, d });
+}
+
 // The trigger source: its features drive its selectors; a frame-start selector in trigger mode
 // lets one frame out per trigger.
 void SiSource::DefOnStreamingStart() {

@@ -33,6 +33,7 @@ void SiDevice::Stream(SiChannel *c) {
     s->PostRetrieveBufferProc();
     b->blockID = ++c->blockID;
     b->timestamp = Timestamp();
+    s->FillSampleChunk(b);
     if (b->acquiredSize == 0) b->acquiredSize = b->size;
     {
       std::lock_guard<std::mutex> g(c->lock);

@@ -248,6 +248,7 @@ struct SiSource : SiRegisterSink {
   void DefCreateTriggerSource(SiRegisterMap *, void *aFactory);
   void DefCreateTriggerSoftware(SiRegisterMap *, void *aFactory);
   void FillTestPattern(SiBuffer *aBuffer);
+  void FillSampleChunk(SiBuffer *aBuffer);
 };
 
 struct SiVirtualDeviceInfo {
