@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Xunit;
 
 public class J08GenDCContainersTests {
@@ -90,5 +91,76 @@ public class J08GenDCContainersTests {
     Assert.Equal(3u, length);
     Assert.Equal(0x88, nal[1]);
     Assert.False(unit.GetNALPtr(2, out nal, out length).IsOK);
+  }
+}
+
+[Collection("Network")]
+public class J08GenDCStreamingTests {
+  // A GenDC source that leaves the container to the device's manager: its 4 x 2 Mono8 image, whose
+  // bytes are the frame number plus their index, at the image part's offset.
+  class GenDCSource : IPvSWStreamingChannelSourceGenDC {
+    Queue<PvBuffer> mQueue = new Queue<PvBuffer>();
+    int mAllocated;
+    byte mFrame = 40;
+
+    public override uint GetWidth() { return 4; }
+    public override uint GetHeight() { return 2; }
+    public override PvPixelType GetPixelType() { return PvPixelType.PvPixelMono8; }
+
+    public override PvBuffer AllocBuffer() {
+      if (mAllocated == 2 || mGDCManager == null) return null;
+      mAllocated++;
+      PvBuffer buffer = new PvBuffer(PvPayloadType.PvPayloadTypeGenDC);
+      buffer.Alloc((uint)mGDCManager.GetTotalPayloadSize());
+      return buffer;
+    }
+
+    public override PvResult QueueBuffer(PvBuffer aBuffer) {
+      mQueue.Enqueue(aBuffer);
+      return new PvResult(eBUSDotNet.PV_OK);
+    }
+
+    public override unsafe PvResult RetrieveBuffer(out PvBuffer aBuffer) {
+      aBuffer = mQueue.Count == 0 ? null : mQueue.Dequeue();
+      if (aBuffer == null) return new PvResult(eBUSDotNet.PV_NO_AVAILABLE_DATA);
+      IPvGenericDataPart part = mGDCManager.GetGenDC()[0][0];
+      byte* data = aBuffer.GetDataPointer() + part.DataOffset;
+      for (uint i = 0; i < part.DataSize; i++) data[i] = (byte)(mFrame + i);
+      mFrame++;
+      return new PvResult(eBUSDotNet.PV_OK);
+    }
+
+    public override void AbortQueuedBuffers() { mQueue.Clear(); }
+  }
+
+  [Fact]
+  public unsafe void AGenDCSourcesContainersReachTheReceiver() {
+    using (TestCamera camera = new TestCamera(new GenDCSource(), "02:00:00:00:08:01", aGenDC: true)) {
+      Assert.Equal(56u + 8 + 48 + 8 + 56 + 8, camera.Device.PayloadSize);
+      PvPipeline pipeline = new PvPipeline(camera.Stream);
+      pipeline.BufferCount = 2;
+      pipeline.Start();
+      camera.Device.Parameters.ExecuteCommand("AcquisitionStart");
+      for (byte frame = 40; frame < 42; frame++) {
+        PvBuffer buffer;
+        PvResult operation = new PvResult();
+        Assert.True(pipeline.RetrieveNextBuffer(out buffer, 2000, ref operation).IsOK);
+        Assert.Equal(PvPayloadType.PvPayloadTypeGenDC, buffer.PayloadType);
+        IPvGenericDataContainer container = buffer.GetGenDC();
+        Assert.True(container.IsValid);
+        Assert.Equal(1u, container.ComponentCount);
+        Assert.Equal(PvComponentType.PvComponentIntensity, container[0].TypeIDEnum);
+        Assert.Equal(1u, container[0].PartCount);
+        Assert.Equal(PvGenDCPartType.PvGenDCPartType2D, container[0][0].HeaderTypeEnum);
+        IPvGenDCImage image = container[0][0].GetGenDCImage();
+        Assert.Equal(4u, image.Width);
+        Assert.Equal(2u, image.Height);
+        Assert.Equal(PvPixelType.PvPixelMono8, image.PixelType);
+        for (int i = 0; i < 8; i++) Assert.Equal((byte)(frame + i), image.GetDataPointer()[i]);
+        pipeline.ReleaseBuffer(buffer);
+      }
+      camera.Device.Parameters.ExecuteCommand("AcquisitionStop");
+      pipeline.Stop();
+    }
   }
 }

@@ -10,10 +10,11 @@ class TestCamera : IDisposable {
   public PvDevice Device;
   public PvStream Stream;
 
-  public TestCamera(IPvSWStreamingChannelSourceSwigInterface aSource, string aMAC, bool aRTP = false) {
+  public TestCamera(IPvSWStreamingChannelSourceSwigInterface aSource, string aMAC, bool aRTP = false, bool aGenDC = false) {
     Soft.GetInfo().ModelName = "Test Model";
     Assert.True(Soft.AddStream(aSource).IsOK);
     Soft.SetRTPProtocolEnabled(aRTP);
+    Soft.SetGenDCEnabled(aGenDC);
     Assert.True(Soft.Start(aMAC).IsOK);
     PvDeviceInfo info;
     Assert.True(new PvSystem().FindDevice(aMAC, out info).IsOK);

@@ -250,6 +250,24 @@ SI_EXPORT void *CSharp_PvBuffer_GetGenDC(void *p) {
   }
   return b->genDC.get();
 }
+void si_gendc_copy(SiBuffer *aFrom, SiBuffer *aTo) {
+  SiGenDC *f = static_cast<SiGenDC *>(CSharp_PvBuffer_GetGenDC(aFrom)), *g = static_cast<SiGenDC *>(CSharp_PvBuffer_GetGenDC(aTo));
+  if (!f || !g || f == g) return;
+  g->Reset();
+  g->header = f->header;
+  g->buffer = aTo;
+  for (auto &c : f->components) {
+    auto k = std::make_unique<SiGdcComponent>();
+    k->header = c->header;
+    k->container = g;
+    for (auto &p : c->parts) {
+      k->parts.push_back(std::make_unique<SiGdcPart>(*p));
+      k->parts.back()->component = k.get();
+    }
+    g->components.push_back(std::move(k));
+  }
+  g->Layout();
+}
 SI_EXPORT void *CSharp_PvBuffer_AttachGenDCManager(void *p, void *m) {
   if (!m) return si_result(PV_INVALID_PARAMETER, "No GenDC manager was given.");
   SiBuffer *b = si_obj<SiBuffer>(p);

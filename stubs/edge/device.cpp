@@ -71,6 +71,11 @@ SiResult SiDevice::Start(const char16_t *aMAC, const char16_t *aIP) {
     SiChannel *c = new SiChannel();
     c->source = src;
     channels.emplace_back(c);
+    if (genDC && src->kind == SI_SOURCE_SWGENDC) {
+      c->genDC.reset(new SiGenDCManager());
+      src->AssignGenDCManager(c->genDC.get());
+      src->SetupGenDCContainer();
+    }
   }
   SiRegisterFactory rf;
   rf.map = &registers;

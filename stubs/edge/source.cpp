@@ -109,7 +109,13 @@ uint32_t SiSource::DefGetChunksSize() {
   return n;
 }
 
+SI_EXPORT uint64_t CSharp_IPvGenDCManager_GetTotalPayloadSize(void *p);
+SI_EXPORT uint32_t CSharp_IPvGenericDataContainer_AddComponent(void *p, int aType);
+SI_EXPORT uint32_t CSharp_IPvGenericDataComponent_AddPart(void *p, int aType, uint32_t aFlow);
+
+// A GenDC source with a manager streams the container that its manager describes.
 uint32_t SiSource::DefGetPayloadSize() {
+  if (kind == SI_SOURCE_SWGENDC && genDCManager) return (uint32_t)CSharp_IPvGenDCManager_GetTotalPayloadSize(genDCManager);
   uint32_t bits = ((uint32_t)GetPixelType() >> 16) & 0xFF;
   return (uint32_t)(((uint64_t)GetWidth() * bits + 7) / 8 * GetHeight()) + GetChunksSize();
 }
@@ -198,6 +204,23 @@ SiResult SiSource::DefRetrieveBuffer(SiBuffer **b) {
   }
   FillTestPattern(*b);
   return SiResult(PV_OK);
+}
+
+// With no override, a GenDC source's container describes its image: one intensity component with
+// one 2D part of its width, height and pixel type.
+void SiSource::DefSetupGenDCContainer() {
+  if (!genDCManager) return;
+  SiGenDC *g = &static_cast<SiGenDCManager *>(genDCManager)->genDC;
+  g->Reset();
+  CSharp_IPvGenericDataContainer_AddComponent(g, 1);  // PvComponentIntensity
+  SiGdcComponent *c = g->components.back().get();
+  CSharp_IPvGenericDataComponent_AddPart(c, SI_GDC_2D, 0);
+  SiGdcPartHeader &h = c->parts.back()->header;
+  h.format = (int32_t)(c->header.format = (uint32_t)GetPixelType());
+  h.d2.sizeX = GetWidth();
+  h.d2.sizeY = GetHeight();
+  h.dataSize = ((uint64_t)h.d2.sizeX * (((uint32_t)h.format >> 16) & 0xFF) + 7) / 8 * h.d2.sizeY;
+  g->Layout();
 }
 
 void SiSource::DefAbortQueuedBuffers() {

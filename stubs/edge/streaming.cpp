@@ -31,6 +31,11 @@ void SiDevice::Stream(SiChannel *c) {
     SiResult r = s->RetrieveBuffer(&b);
     if (r.code != PV_OK || !b) { std::this_thread::sleep_for(std::chrono::milliseconds(1)); continue; }
     s->PostRetrieveBufferProc();
+    if (c->genDC) {  // the buffer carries the container its source's manager describes
+      b->genDCManager = c->genDC.get();
+      b->payloadType = SI_PAYLOAD_GENDC;
+      c->genDC->genDC.buffer = b;
+    }
     b->blockID = ++c->blockID;
     b->timestamp = Timestamp();
     s->FillSampleChunk(b);

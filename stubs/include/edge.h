@@ -4,6 +4,7 @@
 // slot runs the native behaviour.
 #pragma once
 #include "world.h"
+#include "gendc.h"
 #include <atomic>
 #include <cstdio>
 #include <thread>
@@ -239,7 +240,7 @@ struct SiSource : SiRegisterSink {
   SiResult DefRetrieveBuffer(SiBuffer **aBuffer);
   void DefAbortQueuedBuffers();
   void DefAssignGenDCManager(void *aManager) { genDCManager = aManager; }
-  void DefSetupGenDCContainer() {}
+  void DefSetupGenDCContainer();
   bool DefGetGenDCStreamingMode() { return genDCStreaming; }
   SiResult DefSetGenDCStreamingMode(bool aValue) { genDCStreaming = aValue; return SiResult(PV_OK); }
   void DefFireTrigger();
@@ -283,6 +284,7 @@ struct SiChannel {
   std::mutex lock;
   uint64_t blockID = 0;
   uint64_t framesLeft = 0;  // 0: continuous
+  std::unique_ptr<SiGenDCManager> genDC;  // the manager of a GenDC source, when GenDC is enabled
 };
 
 struct SiTransmitter;

@@ -115,3 +115,7 @@ struct SiGenDC {
 struct SiGenDCManager {
   SiGenDC genDC;
 };
+
+// Gives aTo (a receiver's buffer, payload type GenDC) the container that aFrom carries, laid in
+// aTo's memory; nothing when aFrom carries none.
+void si_gendc_copy(SiBuffer *aFrom, SiBuffer *aTo);

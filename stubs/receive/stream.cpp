@@ -2,6 +2,7 @@
 // their event sinks and statistics (jobs J14, J18).
 #include "discovery.h"
 #include "receive.h"
+#include "gendc.h"
 #include <chrono>
 
 extern SiSwigModule gSwigReceive;
@@ -136,6 +137,7 @@ bool SiStream::Deliver(SiBuffer *f) {
     memcpy(b->data, f->data, n);
     b->acquiredSize = n;
     b->payloadType = f->payloadType;
+    si_gendc_copy(f, b);
     SiBuffer *keep = b;
     b->image = f->image;
     b->image.buffer = keep;
