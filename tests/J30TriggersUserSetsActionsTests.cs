@@ -8,14 +8,25 @@ public class J30TriggersUserSetsActionsTests {
     public override void TriggerCallbackMethod(IPvTriggerSelector aTriggerSelector) { Fired.Add(aTriggerSelector.Name); }
   }
 
+  class LineTriggerSource : PvStreamingChannelSourceTrigger {
+    public LineTriggerSource() : base(0, 0x30000000) { }
+    public override void CreateGenApiFeatures(IPvRegisterMap aRegisterMap, IPvGenApiFactory aFactory) {
+      base.CreateGenApiFeatures(aRegisterMap, aFactory);
+      aFactory.SetName("Line1Enabled");
+      aFactory.CreateBoolean();
+      aFactory.SetPIsAvailableForEnumEntry("TriggerSource", "Line1", "Line1Enabled");
+    }
+  }
+
   [Fact]
   public void ASoftwareTriggerFromTheReceiverCallsTheCallbackAndLetsAFrameOut() {
-    PvStreamingChannelSourceTrigger source = new PvStreamingChannelSourceTrigger(0, 0x30000000);
+    LineTriggerSource source = new LineTriggerSource();
     PvTriggerSelectorFrameStart frameStart = new PvTriggerSelectorFrameStart();
     Callback callback = new Callback();
     source.AddSelector(TriggerSelectorEnum.TRIGGER_SELECTOR_FRAMESTART, frameStart);
     source.AddSelectorTriggerCallback(TriggerSelectorEnum.TRIGGER_SELECTOR_FRAMESTART, callback);
     source.AddSource(0, "Software");
+    source.AddSource(1, "Line1");
     using (TestCamera camera = new TestCamera(source, "02:00:00:00:30:01")) {
       PvGenParameterArray parameters = camera.Device.Parameters;
       Assert.True(parameters.SetIntegerValue("Width", 16).IsOK);
@@ -28,10 +39,23 @@ public class J30TriggersUserSetsActionsTests {
       PvBuffer received;
       PvResult operation = new PvResult();
       Assert.Equal(eBUSDotNet.PV_TIMEOUT, camera.Stream.RetrieveBuffer(out received, ref operation, 100).PvCode);
+      Assert.Equal(IPvTriggerSelector.State.State_Armed, frameStart.TriggerState);
+      Assert.False(parameters.SetEnumValue("TriggerSource", "Line1").IsOK);
+      Assert.True(parameters.SetBooleanValue("Line1Enabled", true).IsOK);
+      Assert.True(parameters.SetEnumValue("TriggerSource", "Line1").IsOK);
+      parameters.ExecuteCommand("TriggerSoftware");
+      Assert.Empty(callback.Fired);
+      Assert.True(parameters.SetEnumValue("TriggerSource", "Software").IsOK);
       Assert.True(parameters.ExecuteCommand("TriggerSoftware").IsOK);
       Assert.Equal(new[] { "FrameStart" }, callback.Fired.ToArray());
+      Assert.Equal(IPvTriggerSelector.State.State_Fired, frameStart.TriggerState);
       Assert.True(camera.Stream.RetrieveBuffer(out received, ref operation, 2000).IsOK);
       Assert.Equal(1ul, received.BlockID);
+      byte[] mode = new byte[4];
+      Assert.True(camera.Device.ReadMemory(0x30000004, mode, 4).IsOK);
+      Assert.Equal(1, mode[0]);
+      Assert.True(camera.Device.WriteMemory(0x3000000C, new byte[] { 1, 0, 0, 0 }, 4).IsOK);
+      Assert.Equal(2, callback.Fired.Count);
     }
   }
 

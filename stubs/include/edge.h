@@ -4,6 +4,7 @@
 // slot runs the native behaviour.
 #pragma once
 #include "world.h"
+#include "gendc.h"
 #include <atomic>
 #include <cstdio>
 #include <thread>
@@ -46,6 +47,9 @@ struct SiRegisterSink : SiDirector {
   SiResult PreWrite(SiRegister *aRegister);
   void PostWrite(SiRegister *aRegister);
   SiResult Persist(SiRegister *aRegister, void *aStore);
+  // What runs with no managed override (the trigger source keeps its registers through them).
+  virtual SiResult DefPreRead(SiRegister *) { return SiResult(PV_OK); }
+  virtual void DefPostWrite(SiRegister *) {}
 };
 
 // IPvRegisterInfo / IPvRegister: a named block of the device's register space.
@@ -103,7 +107,7 @@ struct SiSource;
 
 // IPvTriggerSelector and its kinds: a mode, a source and a state; a fired trigger reaches the
 // selector's callbacks and, when it is the trigger source's frame start, lets one frame out.
-enum { SI_TRIGGER_IDLE = 0, SI_TRIGGER_ARMED = 1, SI_TRIGGER_TRIGGERED = 2 };
+enum { SI_TRIGGER_IDLE = 0, SI_TRIGGER_ARMED = 2, SI_TRIGGER_TRIGGERED = 3 };  // IPvTriggerSelector.State: Disabled, Enabled, Armed, Fired, OneShot
 struct SiTriggerSelector {
   wstr name;
   bool mode = false;
@@ -219,7 +223,9 @@ struct SiSource : SiRegisterSink {
   void DefOnClose() {}
   void DefOnStreamingStart();
   void DefOnStreamingStop() {}
-  void DefCreateRegisters(SiRegisterMap *, SiRegisterFactory *) {}
+  void DefCreateRegisters(SiRegisterMap *, SiRegisterFactory *aFactory);
+  SiResult DefPreRead(SiRegister *aRegister) override;
+  void DefPostWrite(SiRegister *aRegister) override;
   void DefCreateGenApiFeatures(SiRegisterMap *aMap, SiGenApiFactory *aFactory);
   bool DefIsPayloadTypeSupported(int aType) { return aType == 1; }
   void DefSetMultiPartAllowed(bool aValue) { multiPartAllowed = aValue; }
@@ -234,7 +240,7 @@ struct SiSource : SiRegisterSink {
   SiResult DefRetrieveBuffer(SiBuffer **aBuffer);
   void DefAbortQueuedBuffers();
   void DefAssignGenDCManager(void *aManager) { genDCManager = aManager; }
-  void DefSetupGenDCContainer() {}
+  void DefSetupGenDCContainer();
   bool DefGetGenDCStreamingMode() { return genDCStreaming; }
   SiResult DefSetGenDCStreamingMode(bool aValue) { genDCStreaming = aValue; return SiResult(PV_OK); }
   void DefFireTrigger();
@@ -243,6 +249,7 @@ struct SiSource : SiRegisterSink {
   void DefCreateTriggerSource(SiRegisterMap *, void *aFactory);
   void DefCreateTriggerSoftware(SiRegisterMap *, void *aFactory);
   void FillTestPattern(SiBuffer *aBuffer);
+  void FillSampleChunk(SiBuffer *aBuffer);
 };
 
 struct SiVirtualDeviceInfo {
@@ -277,6 +284,7 @@ struct SiChannel {
   std::mutex lock;
   uint64_t blockID = 0;
   uint64_t framesLeft = 0;  // 0: continuous
+  std::unique_ptr<SiGenDCManager> genDC;  // the manager of a GenDC source, when GenDC is enabled
 };
 
 struct SiTransmitter;
@@ -313,6 +321,7 @@ struct SiDevice {
   uint32_t AcquisitionStart();
   uint32_t AcquisitionStop();
   void Stream(SiChannel *aChannel);
+  uint64_t Timestamp() const;  // the device's clock (microseconds), as its frames and events carry it
   SiResult Start(const char16_t *aMAC, const char16_t *aIP);
   SiResult Stop();
   void BuildFeatures();
