@@ -4,6 +4,13 @@ using Xunit;
 
 [Collection("Network")]
 public class J04DiscoveryTests {
+  // Found through a system that nothing holds once this returns.
+  static PvDeviceInfo FoundBy(string aID) {
+    PvDeviceInfo info;
+    Assert.True(new PvSystem().FindDevice(aID, out info).IsOK);
+    return info;
+  }
+
   [Fact]
   public void FindsAStartedVirtualDeviceAndTheDevicesOfTheSettingsFile() {
     string settings = Environment.GetEnvironmentVariable("STANDIN_DEVICES");
@@ -51,9 +58,10 @@ public class J04DiscoveryTests {
       Assert.Contains("USB host controller/Old Cam", seen);
       Assert.Equal(before - 1, system.DeviceCount);
 
-      PvDeviceInfo found;
-      Assert.True(system.FindDevice("SN-4", out found).IsOK);
-      Assert.Equal(gev.IPAddress, found.ConnectionID);
+      PvDeviceInfo found = FoundBy("SN-4");
+      GC.Collect();
+      GC.WaitForPendingFinalizers();
+      Assert.Equal(gev.IPAddress, Assert.IsType<PvDeviceInfoGEV>(found).ConnectionID);
       Assert.Equal(eBUSDotNet.PV_NOT_FOUND, system.FindDevice("no-such-device", out found).PvCode);
       Assert.Null(found);
     } finally {

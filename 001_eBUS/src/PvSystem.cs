@@ -72,7 +72,8 @@ public class PvSystem : IDisposable {
       return ret;
     } finally {
       // Non-owning wrapper: the device info lives in native memory held by this system.
-      aDeviceInfo = dummy_aDeviceInfo == IntPtr.Zero ? null : new PvDeviceInfo(dummy_aDeviceInfo, false);
+      aDeviceInfo = dummy_aDeviceInfo == IntPtr.Zero ? null : eBUSDotNetPINVOKE.PvDeviceInfoInstantiateConcreteObject(dummy_aDeviceInfo, false);
+      if (aDeviceInfo != null) aDeviceInfo.PvSystemAddReference(this);
     }
   }
 
