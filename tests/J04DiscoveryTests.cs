@@ -46,17 +46,19 @@ public class J04DiscoveryTests {
       Assert.Equal("U3 Cam", u3v.ModelName);
       Assert.Equal("A0B1C2D3E4F50001", u3v.DeviceGUID);
       Assert.Equal("0007", usb.SerialNumber);
+      uint count = system.DeviceCount;
+      Assert.True(system.Find().IsOK);
+      Assert.Equal(count, system.DeviceCount);
 
       System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
       system.OnDeviceFound += (PvInterface aInterface, PvDeviceInfo aInfo, ref bool aIgnore) => {
         seen.Add(aInterface.Name + "/" + aInfo.ModelName);
         aIgnore = aInfo.ModelName == "Old Cam";
       };
-      uint before = system.DeviceCount;
       Assert.True(system.Find().IsOK);
       Assert.Contains("lo/X", seen);
       Assert.Contains("USB host controller/Old Cam", seen);
-      Assert.Equal(before - 1, system.DeviceCount);
+      Assert.Equal(count - 1, system.DeviceCount);
 
       PvDeviceInfo found = FoundBy("SN-4");
       GC.Collect();

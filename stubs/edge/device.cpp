@@ -559,7 +559,9 @@ SI_SINK2(OnCreateCustomGenApiFeatures, 7)
 // A device of the STANDIN_DEVICES file (U3V, USB, legacy protocol): it runs like a virtual device
 // with a default test-pattern source and the identity its line gives.
 SI_EXPORT void si_edge_simulate(const std::map<std::string, std::string> &f) {
-  static uint32_t sNext = 1;
+  // Each line keeps the number it was first given, so its made-up GUID and MAC stay the same.
+  static std::map<std::map<std::string, std::string>, uint32_t> sLines;
+  uint32_t n = sLines.emplace(f, (uint32_t)sLines.size() + 1).first->second;
   auto get = [&f](const char *k) { auto it = f.find(k); return it == f.end() ? wstr() : si_w(it->second); };
   std::string kind = f.count("Kind") ? f.at("Kind") : "";
   int k = kind == "U3V" ? SI_KIND_U3V : kind == "USB" ? SI_KIND_USB : kind == "BraverelProtocol" ? SI_KIND_BRAVEREL : -1;
@@ -567,7 +569,7 @@ SI_EXPORT void si_edge_simulate(const std::map<std::string, std::string> &f) {
   wstr id = k == SI_KIND_BRAVEREL ? get("MAC") : get("GUID");
   if (id.empty()) {
     char g[32];
-    snprintf(g, sizeof g, "%016X", 0x5354414E44490000u + sNext);
+    snprintf(g, sizeof g, "%016llX", 0x5354414E44490000ull + n);
     id = si_w(std::string(g));
   }
   {
@@ -586,8 +588,7 @@ SI_EXPORT void si_edge_simulate(const std::map<std::string, std::string> &f) {
   d->info.version.value = get("Version");
   d->userID = get("UserDefinedName");
   char mac[32];
-  snprintf(mac, sizeof mac, "02:53:00:00:%02x:%02x", (sNext >> 8) & 0xFF, sNext & 0xFF);
-  sNext++;
+  snprintf(mac, sizeof mac, "02:53:00:00:%02x:%02x", (n >> 8) & 0xFF, n & 0xFF);
   wstr m = k == SI_KIND_BRAVEREL && !get("MAC").empty() ? get("MAC") : si_w(std::string(mac));
   wstr ip = get("IP");
   if (d->Start(m.c_str(), ip.empty() ? nullptr : ip.c_str()).code != PV_OK) { delete d; return; }
