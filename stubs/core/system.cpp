@@ -87,7 +87,7 @@ SiDeviceEntry *si_find_entry(const wstr &t) {
   std::lock_guard<std::recursive_mutex> g(w.lock);
   for (auto *d : w.devices) {
     if (!d->online) continue;
-    if (d->ip == t || d->mac == t || (!d->guid.empty() && d->guid == t) || (!d->serial.empty() && d->serial == t) ||
+    if (d->ip == t || si_same_mac(d->mac, t) || (!d->guid.empty() && d->guid == t) || (!d->serial.empty() && d->serial == t) ||
         (!d->userDefinedName.empty() && d->userDefinedName == t))
       return d;
   }
@@ -175,7 +175,7 @@ SI_EXPORT void *CSharp_PvSystem_FindDevice(void *p, const char16_t *t, void **in
     if (pass == 1) delete static_cast<SiResult *>(CSharp_PvSystem_Find(p));
     for (auto &iface : Y(p)->interfaces)
       for (auto &i : iface->devices)
-        if (i->ip.value == t || i->mac.value == t || i->uniqueID.value == t || i->serial.value == t || (!i->userName.value.empty() && i->userName.value == t) || i->guid.value == t) {
+        if (i->ip.value == t || si_same_mac(i->mac.value, t) || i->uniqueID.value == t || i->serial.value == t || (!i->userName.value.empty() && i->userName.value == t) || i->guid.value == t) {
           *info = i.get();
           return si_result(PV_OK);
         }

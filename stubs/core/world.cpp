@@ -32,8 +32,15 @@ void SiWorld::Remove(SiDeviceEntry *aDevice) {
 
 SiDeviceEntry *SiWorld::FindByMAC(const wstr &aMAC) {
   std::lock_guard<std::recursive_mutex> g(lock);
-  for (auto *d : devices) if (d->mac == aMAC) return d;
+  for (auto *d : devices) if (si_same_mac(d->mac, aMAC)) return d;
   return nullptr;
+}
+
+bool si_same_mac(const wstr &aA, const wstr &aB) {
+  auto low = [](char16_t c) { return c >= u'A' && c <= u'Z' ? (char16_t)(c + 32) : c; };
+  if (aA.size() != aB.size()) return false;
+  for (size_t i = 0; i < aA.size(); i++) if (low(aA[i]) != low(aB[i])) return false;
+  return true;
 }
 
 

@@ -60,6 +60,9 @@ struct SiDeviceEntry {
   std::deque<uint8_t> spi;
 };
 
+// True when two MACs are the same, whatever the case of their hex digits.
+bool si_same_mac(const wstr &aA, const wstr &aB);
+
 struct SiWorld {
   std::recursive_mutex lock;
   std::vector<SiDeviceEntry *> devices;
