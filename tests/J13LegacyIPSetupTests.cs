@@ -7,7 +7,7 @@ public class J13LegacyIPSetupTests {
   [Fact]
   public void TheLegacyDeviceIsFoundAtItsNewAddress() {
     string settings = Environment.GetEnvironmentVariable("STANDIN_DEVICES");
-    File.WriteAllText(settings, "BraverelProtocol;Vendor=Acme;Model=Legacy;Serial=0100;MAC=00:11:22:33:13:0a;IP=127.0.13.1\n");
+    File.WriteAllText(settings, "BraverelProtocol;Vendor=Acme;Model=Legacy;Serial=0100;MAC=00:11:22:33:13:0a;IP=127.0.13.1;DeviceID=3;ModuleID=4;SubID=5;VendorID=6;SoftwareVersion=2.7\n");
     try {
       PvSystem system = new PvSystem();
       PvDeviceInfo info;
@@ -25,6 +25,7 @@ public class J13LegacyIPSetupTests {
       Assert.Equal("127.0.13.2", legacy.IPAddress);
       Assert.Equal("255.255.0.0", legacy.SubnetMask);
       Assert.Equal("127.0.0.1", legacy.DefaultGateway);
+      Assert.Equal(new byte[] { 3, 4, 5, 6, 2, 7 }, new[] { legacy.DeviceID, legacy.ModuleID, legacy.SubID, legacy.VendorID, legacy.SoftwareMajor, legacy.SoftwareMinor });
     } finally {
       File.Delete(settings);
     }

@@ -63,6 +63,8 @@ void si_fill_info(SiDeviceInfo *i, SiDeviceEntry *e, SiInterface *aInterface) {
   i->mask.value = e->mask;
   i->gateway.value = e->gateway;
   i->guid.value = e->guid;
+  i->deviceID = e->deviceID; i->moduleID = e->moduleID; i->subID = e->subID; i->vendorID = e->vendorID;
+  i->swMajor = e->swMajor; i->swMinor = e->swMinor;
   i->ipOptions.value = u"LLA, Persistent";
   i->ipCurrent.value = u"Persistent";
   if (e->kind == SI_KIND_GEV || e->kind == SI_KIND_BRAVEREL) {

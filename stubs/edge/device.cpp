@@ -587,6 +587,11 @@ SI_EXPORT void si_edge_simulate(const std::map<std::string, std::string> &f) {
   d->info.serial.value = get("Serial");
   d->info.version.value = get("Version");
   d->userID = get("UserDefinedName");
+  const char *ids[] = { "DeviceID", "ModuleID", "SubID", "VendorID" };
+  uint8_t *to[] = { &d->entry.deviceID, &d->entry.moduleID, &d->entry.subID, &d->entry.vendorID };
+  for (int i = 0; i < 4; i++) if (f.count(ids[i])) *to[i] = (uint8_t)strtoul(f.at(ids[i]).c_str(), nullptr, 10);
+  unsigned major, minor;
+  if (sscanf(si_a(get("SoftwareVersion")).c_str(), "%u.%u", &major, &minor) == 2) { d->entry.swMajor = (uint8_t)major; d->entry.swMinor = (uint8_t)minor; }
   char mac[32];
   snprintf(mac, sizeof mac, "02:53:00:00:%02x:%02x", (n >> 8) & 0xFF, n & 0xFF);
   wstr m = k == SI_KIND_BRAVEREL && !get("MAC").empty() ? get("MAC") : si_w(std::string(mac));

@@ -38,6 +38,8 @@ struct SiDeviceEntry {
   int kind = SI_KIND_GEV;
   wstr vendor, model, version, firmware, serial, userDefinedName, manufacturerInfo;
   wstr mac, ip, mask = u"255.0.0.0", gateway = u"0.0.0.0", guid;
+  // A legacy-protocol device's IDs and software version (from its settings-file line).
+  uint8_t deviceID = 0, moduleID = 0, subID = 0, vendorID = 0, swMajor = 1, swMinor = 0;
   bool online = true;
   bool rtp = false;
   uint16_t rtpPort = 0;
