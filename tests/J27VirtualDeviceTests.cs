@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Xunit;
 
+[Collection("Network")]
 public class J27VirtualDeviceTests {
   class WideSource : PvStreamingChannelSourceDefault {
     public List<string> Calls = new List<string>();
@@ -62,6 +63,11 @@ public class J27VirtualDeviceTests {
     Assert.Matches("(?s)<Integer Name=\"Width\".*?<Value>800</Value>", xml);
     Assert.Contains("GetWidth", source.Calls);
     Assert.True(device.GetStatistics().ReadRegsReceived > 0);
+    PvSystem system = new PvSystem();
+    PvDeviceInfo found;
+    Assert.True(system.FindDevice("02:00:00:00:27:01", out found).IsOK);
+    Assert.True(system.Find().IsOK);
+    Assert.Equal(2ul, device.GetStatistics().DiscoveriesReceived);
 
     Assert.Equal(eBUSDotNet.PV_STATE_ERROR, device.Start("02:00:00:00:27:01").PvCode);
     Assert.True(device.Stop().IsOK);

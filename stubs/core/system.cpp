@@ -157,6 +157,7 @@ SI_EXPORT void *CSharp_PvSystem_Find(void *p) {
   s->Build();
   for (auto *e : w.devices) {
     if (!e->online) continue;
+    if (e->discovered) e->discovered();
     SiInterface *iface = s->interfaces[(e->kind == SI_KIND_GEV || e->kind == SI_KIND_BRAVEREL) ? 0 : 1].get();
     SiDeviceInfo *i = new SiDeviceInfo();
     si_fill_info(i, e, iface);

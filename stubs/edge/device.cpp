@@ -128,6 +128,7 @@ SiResult SiDevice::Start(const char16_t *aMAC, const char16_t *aIP) {
   entry.features = &features;
   features.device = &entry;
   entry.xml = [this]() { return XML(); };
+  entry.discovered = [this]() { statistics.discoveries++; };
   entry.readMemory = [this](uint64_t a, uint8_t *d, uint32_t n) {
     statistics.readMems++;
     for (uint32_t i = 0; i < n;) {

@@ -51,6 +51,7 @@ struct SiDeviceEntry {
   std::function<void(uint32_t, SiStreamReceiver *)> closeStream;
   std::function<void(const wstr &, uint16_t)> applicationConnect;
   std::function<void()> applicationDisconnect;
+  std::function<void()> discovered;  // a discovery reached it
   std::vector<SiLinkObserver *> links;
   void *controller = nullptr;  // the receiver holding control access
   std::map<std::string, std::vector<uint8_t>> files;
