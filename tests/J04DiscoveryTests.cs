@@ -4,6 +4,13 @@ using Xunit;
 
 [Collection("Network")]
 public class J04DiscoveryTests {
+  // Found through a system that nothing holds once this returns.
+  static PvDeviceInfo FoundBy(string aID) {
+    PvDeviceInfo info;
+    Assert.True(new PvSystem().FindDevice(aID, out info).IsOK);
+    return info;
+  }
+
   [Fact]
   public void FindsAStartedVirtualDeviceAndTheDevicesOfTheSettingsFile() {
     string settings = Environment.GetEnvironmentVariable("STANDIN_DEVICES");
@@ -39,21 +46,24 @@ public class J04DiscoveryTests {
       Assert.Equal("U3 Cam", u3v.ModelName);
       Assert.Equal("A0B1C2D3E4F50001", u3v.DeviceGUID);
       Assert.Equal("0007", usb.SerialNumber);
+      uint count = system.DeviceCount;
+      Assert.True(system.Find().IsOK);
+      Assert.Equal(count, system.DeviceCount);
 
       System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
       system.OnDeviceFound += (PvInterface aInterface, PvDeviceInfo aInfo, ref bool aIgnore) => {
         seen.Add(aInterface.Name + "/" + aInfo.ModelName);
         aIgnore = aInfo.ModelName == "Old Cam";
       };
-      uint before = system.DeviceCount;
       Assert.True(system.Find().IsOK);
       Assert.Contains("lo/X", seen);
       Assert.Contains("USB host controller/Old Cam", seen);
-      Assert.Equal(before - 1, system.DeviceCount);
+      Assert.Equal(count - 1, system.DeviceCount);
 
-      PvDeviceInfo found;
-      Assert.True(system.FindDevice("SN-4", out found).IsOK);
-      Assert.Equal(gev.IPAddress, found.ConnectionID);
+      PvDeviceInfo found = FoundBy("SN-4");
+      GC.Collect();
+      GC.WaitForPendingFinalizers();
+      Assert.Equal(gev.IPAddress, Assert.IsType<PvDeviceInfoGEV>(found).ConnectionID);
       Assert.Equal(eBUSDotNet.PV_NOT_FOUND, system.FindDevice("no-such-device", out found).PvCode);
       Assert.Null(found);
     } finally {

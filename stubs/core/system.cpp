@@ -63,6 +63,8 @@ void si_fill_info(SiDeviceInfo *i, SiDeviceEntry *e, SiInterface *aInterface) {
   i->mask.value = e->mask;
   i->gateway.value = e->gateway;
   i->guid.value = e->guid;
+  i->deviceID = e->deviceID; i->moduleID = e->moduleID; i->subID = e->subID; i->vendorID = e->vendorID;
+  i->swMajor = e->swMajor; i->swMinor = e->swMinor;
   i->ipOptions.value = u"LLA, Persistent";
   i->ipCurrent.value = u"Persistent";
   if (e->kind == SI_KIND_GEV || e->kind == SI_KIND_BRAVEREL) {
@@ -87,7 +89,7 @@ SiDeviceEntry *si_find_entry(const wstr &t) {
   std::lock_guard<std::recursive_mutex> g(w.lock);
   for (auto *d : w.devices) {
     if (!d->online) continue;
-    if (d->ip == t || d->mac == t || (!d->guid.empty() && d->guid == t) || (!d->serial.empty() && d->serial == t) ||
+    if (d->ip == t || si_same_mac(d->mac, t) || (!d->guid.empty() && d->guid == t) || (!d->serial.empty() && d->serial == t) ||
         (!d->userDefinedName.empty() && d->userDefinedName == t))
       return d;
   }
@@ -155,6 +157,7 @@ SI_EXPORT void *CSharp_PvSystem_Find(void *p) {
   s->Build();
   for (auto *e : w.devices) {
     if (!e->online) continue;
+    if (e->discovered) e->discovered();
     SiInterface *iface = s->interfaces[(e->kind == SI_KIND_GEV || e->kind == SI_KIND_BRAVEREL) ? 0 : 1].get();
     SiDeviceInfo *i = new SiDeviceInfo();
     si_fill_info(i, e, iface);
@@ -175,7 +178,7 @@ SI_EXPORT void *CSharp_PvSystem_FindDevice(void *p, const char16_t *t, void **in
     if (pass == 1) delete static_cast<SiResult *>(CSharp_PvSystem_Find(p));
     for (auto &iface : Y(p)->interfaces)
       for (auto &i : iface->devices)
-        if (i->ip.value == t || i->mac.value == t || i->uniqueID.value == t || i->serial.value == t || (!i->userName.value.empty() && i->userName.value == t) || i->guid.value == t) {
+        if (i->ip.value == t || si_same_mac(i->mac.value, t) || i->uniqueID.value == t || i->serial.value == t || (!i->userName.value.empty() && i->userName.value == t) || i->guid.value == t) {
           *info = i.get();
           return si_result(PV_OK);
         }

@@ -38,6 +38,8 @@ struct SiDeviceEntry {
   int kind = SI_KIND_GEV;
   wstr vendor, model, version, firmware, serial, userDefinedName, manufacturerInfo;
   wstr mac, ip, mask = u"255.0.0.0", gateway = u"0.0.0.0", guid;
+  // A legacy-protocol device's IDs and software version (from its settings-file line).
+  uint8_t deviceID = 0, moduleID = 0, subID = 0, vendorID = 0, swMajor = 1, swMinor = 0;
   bool online = true;
   bool rtp = false;
   uint16_t rtpPort = 0;
@@ -49,6 +51,7 @@ struct SiDeviceEntry {
   std::function<void(uint32_t, SiStreamReceiver *)> closeStream;
   std::function<void(const wstr &, uint16_t)> applicationConnect;
   std::function<void()> applicationDisconnect;
+  std::function<void()> discovered;  // a discovery reached it
   std::vector<SiLinkObserver *> links;
   void *controller = nullptr;  // the receiver holding control access
   std::map<std::string, std::vector<uint8_t>> files;
@@ -59,6 +62,9 @@ struct SiDeviceEntry {
   std::map<uint8_t, std::pair<std::vector<uint8_t>, uint8_t>> i2c;
   std::deque<uint8_t> spi;
 };
+
+// True when two MACs are the same, whatever the case of their hex digits.
+bool si_same_mac(const wstr &aA, const wstr &aB);
 
 struct SiWorld {
   std::recursive_mutex lock;
