@@ -39,25 +39,37 @@ public class J15PipelineTests {
     }
   }
 
-  [Fact]
-  public void BuffersTooSmallAreGrownWhenThePipelineHandlesThem() {
+  [Theory]
+  [InlineData(true, false)]
+  [InlineData(false, true)]
+  public void BuffersTooSmallAreGrownAsTheHandlerSays(bool aAll, bool aReset) {
     using (TestCamera camera = new TestCamera(new PvStreamingChannelSourceDefault(32, 8, PvPixelType.PvPixelMono8), "02:00:00:00:15:02")) {
       PvPipeline pipeline = new PvPipeline(camera.Stream);
-      bool tooSmall = false;
-      pipeline.OnBufferTooSmall += (PvPipeline aPipeline, ref bool aReallocAll, ref bool aResetStats) => tooSmall = true;
+      int tooSmall = 0;
+      pipeline.OnBufferTooSmall += (PvPipeline aPipeline, ref bool aReallocAll, ref bool aResetStats) => {
+        tooSmall++;
+        aReallocAll = aAll;
+        aResetStats = aReset;
+      };
       pipeline.BufferSize = 16;
       pipeline.BufferCount = 2;
       Assert.True(pipeline.Start().IsOK);
       camera.Device.Parameters.ExecuteCommand("AcquisitionStart");
       PvBuffer buffer;
       PvResult operation = new PvResult();
-      Assert.True(pipeline.RetrieveNextBuffer(out buffer, 2000, ref operation).IsOK);
-      Assert.True(operation.IsOK);
-      Assert.Equal(256u, buffer.GetImage().ImageSize);
-      Assert.True(tooSmall);
+      PvResult retrieved = pipeline.RetrieveNextBuffer(out buffer, 2000, ref operation);
+      uint size = buffer == null ? 0 : buffer.GetImage().ImageSize;
+      long count;
+      camera.Stream.Parameters.GetIntegerValue("BufferTooSmallCount", out count);
       pipeline.ReleaseBuffer(buffer);
       camera.Device.Parameters.ExecuteCommand("AcquisitionStop");
       pipeline.Stop();
+      Assert.True(retrieved.IsOK);
+      Assert.True(operation.IsOK);
+      Assert.Equal(256u, size);
+      // Both buffers grow at the first notice, or each at its own; the statistics start again.
+      Assert.Equal(aAll ? 1 : 2, tooSmall);
+      Assert.Equal(aReset, count == 0);
     }
   }
 }

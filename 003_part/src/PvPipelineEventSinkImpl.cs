@@ -29,8 +29,12 @@ internal class PvPipelineEventSinkImpl : PvPipelineEventSink {
     mPipeline.mOnReset?.Invoke(mPipeline);
   }
 
+  // The flags are the pipeline's own (native bools): the handlers read and set them in place.
   public override void OnBufferTooSmall(PvPipeline aPipeline, SWIGTYPE_p_bool aReallocAll, SWIGTYPE_p_bool aResetStats) {
-    bool reallocAll = true, resetStats = false;
+    System.IntPtr all = SWIGTYPE_p_bool.getCPtr(aReallocAll).Handle, reset = SWIGTYPE_p_bool.getCPtr(aResetStats).Handle;
+    bool reallocAll = System.Runtime.InteropServices.Marshal.ReadByte(all) != 0, resetStats = System.Runtime.InteropServices.Marshal.ReadByte(reset) != 0;
     mPipeline.mOnBufferTooSmall?.Invoke(mPipeline, ref reallocAll, ref resetStats);
+    System.Runtime.InteropServices.Marshal.WriteByte(all, (byte)(reallocAll ? 1 : 0));
+    System.Runtime.InteropServices.Marshal.WriteByte(reset, (byte)(resetStats ? 1 : 0));
   }
 }

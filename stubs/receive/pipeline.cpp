@@ -58,15 +58,26 @@ struct SiPipeline {
       if (stream->Retrieve(&b, &op, 50) != PV_OK || !b) continue;
       if (!running) { stream->Queue(b); break; }
       if (op == PV_BUFFER_TOO_SMALL && handleTooSmall) {
+        uint32_t needed = b->acquiredSize;
+        // Grown with all the others at an earlier notice: it only goes back to the stream.
+        if (b->size >= needed) { stream->Queue(b); continue; }
         bool reallocAll = true, resetStats = false;
         std::vector<SiPipelineSink *> s = sinks;
         for (auto *k : s) {
           auto f = reinterpret_cast<void (*)(void *, bool *, bool *)>(k->slot[SI_PIPE_TOO_SMALL]);
           if (f) f(this, &reallocAll, &resetStats);
         }
-        uint32_t needed = b->acquiredSize;
-        if (needed > bufferSize) bufferSize = needed;
         delete b->Alloc(needed);
+        {
+          // All: the pipeline's size grows, and so does every buffer in the stream now (the others
+          // as they are released); the stream's statistics start again if the sinks said so.
+          std::lock_guard<std::mutex> g(stream->lock);
+          if (reallocAll) {
+            if (needed > bufferSize) bufferSize = needed;
+            for (auto *q : { &stream->pending, &stream->done }) for (auto *x : *q) if (x->size < needed) delete x->Alloc(needed);
+          }
+          if (resetStats) stream->blocks = stream->dropped = stream->tooSmall = stream->aborted = stream->lastBlockID = stream->firstTime = stream->lastTime = 0;
+        }
         stream->Queue(b);
         continue;
       }
@@ -138,6 +149,7 @@ SI_EXPORT void *CSharp_PvPipeline_ReleaseBuffer(void *p, void *b) {
   for (auto *x : l->buffers) mine = mine || x == b;
   if (!mine) return si_result(PV_INVALID_PARAMETER, "The buffer is not one of the pipeline's.");
   if (!l->running) return si_result(PV_OK);
+  if (static_cast<SiBuffer *>(b)->size < l->bufferSize) delete static_cast<SiBuffer *>(b)->Alloc(l->bufferSize);
   return si_result(l->stream->Queue(static_cast<SiBuffer *>(b)));
 }
 SI_EXPORT void *CSharp_PvPipeline_Start(void *p) { return si_result(L(p)->Start()); }
