@@ -17,6 +17,8 @@ public class J16AcquisitionStateTests {
       PvAcquisitionStateManager manager = new PvAcquisitionStateManager(camera.Device, camera.Stream);
       StateSink sink = new StateSink();
       manager.RegisterEventSink(sink);
+      List<string> changes = new List<string>();
+      manager.OnAcquisitionStateChanged += (aDevice, aStream, aSource, aState) => changes.Add(aState + " " + aSource + " " + (aStream != null));
       PvBuffer buffer = new PvBuffer();
       buffer.Alloc(64);
       camera.Stream.QueueBuffer(buffer);
@@ -34,6 +36,7 @@ public class J16AcquisitionStateTests {
       Assert.True(manager.Stop().IsOK);
       Assert.Equal(PvAcquisitionState.PvAcquisitionStateUnlocked, manager.State);
       Assert.Equal(new[] { PvAcquisitionState.PvAcquisitionStateLocked, PvAcquisitionState.PvAcquisitionStateUnlocked }, sink.States.ToArray());
+      Assert.Equal(new[] { "PvAcquisitionStateLocked 0 True", "PvAcquisitionStateUnlocked 0 True" }, changes.ToArray());
     }
   }
 }

@@ -111,6 +111,19 @@ public class PvAcquisitionStateManager : IDisposable {
     } 
   }
 
-  public event OnAcquisitionStateChanged OnAcquisitionStateChanged { add {} remove{} }
+  public event OnAcquisitionStateChanged OnAcquisitionStateChanged {
+    add { EnsureEventSink(); mOnAcquisitionStateChanged += value; }
+    remove { mOnAcquisitionStateChanged -= value; }
+  }
+
+  internal OnAcquisitionStateChanged mOnAcquisitionStateChanged;
+  private PvAcquisitionStateEventSinkImpl mEventSink;
+
+  private void EnsureEventSink() {
+    if (mEventSink == null) {
+      mEventSink = new PvAcquisitionStateEventSinkImpl(this);
+      RegisterEventSink(mEventSink);
+    }
+  }
 
 }
