@@ -72,7 +72,11 @@ public class J05GenICamParametersTests {
   public void AWrittenFeatureRaisesOnParameterUpdate() {
     WithConnectedDevice(new RecordingSource(), "02:00:00:00:05:02", parameters => {
       List<string> updated = new List<string>();
-      parameters.Get("Width").OnParameterUpdate += aParameter => updated.Add(aParameter.Name);
+      // The wrapper the handler is added through is not kept (nor its frame): the handler lives
+      // with the feature.
+      new Action(() => parameters.Get("Width").OnParameterUpdate += aParameter => updated.Add(aParameter.Name))();
+      GC.Collect();
+      GC.WaitForPendingFinalizers();
       Assert.True(parameters.SetIntegerValue("Width", 256).IsOK);
       Assert.Contains("Width", updated);
     });

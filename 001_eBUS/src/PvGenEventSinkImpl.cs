@@ -3,13 +3,9 @@
 /// to the event's handlers.
 /// </summary>
 internal class PvGenEventSinkImpl : PvGenEventSink {
-  private readonly OnParameterUpdateHandler mHandler;
-
-  public PvGenEventSinkImpl(OnParameterUpdateHandler aHandler) {
-    mHandler = aHandler;
-  }
+  internal OnParameterUpdateHandler mHandler;
 
   public override void OnParameterUpdate(PvGenParameter aParameter) {
-    mHandler(aParameter);
+    mHandler?.Invoke(aParameter);
   }
 }

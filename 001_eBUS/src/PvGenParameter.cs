@@ -261,14 +261,30 @@ public class PvGenParameter : IDisposable {
       return (_name == IntPtr.Zero) ? "" : _name_pvstr.Unicode; 
     }
   }
-  private OnParameterUpdateHandler mOnParameterUpdate;
-  private PvGenEventSinkImpl mEventSink;
+  /// <summary>
+  /// The sink of each native parameter that has handlers, whatever wrapper they were added
+  /// through; kept here so that it lives as long as the parameter does, until its last handler goes.
+  /// </summary>
+  private static readonly System.Collections.Generic.Dictionary<IntPtr, PvGenEventSinkImpl> sEventSinks = new System.Collections.Generic.Dictionary<IntPtr, PvGenEventSinkImpl>();
   public event OnParameterUpdateHandler OnParameterUpdate {
     add {
-      if (mEventSink == null) { mEventSink = new PvGenEventSinkImpl(p => mOnParameterUpdate?.Invoke(p)); RegisterEventSink(mEventSink); }
-      mOnParameterUpdate += value;
+      lock (sEventSinks) {
+        PvGenEventSinkImpl sink;
+        if (!sEventSinks.TryGetValue(swigCPtr.Handle, out sink)) sEventSinks[swigCPtr.Handle] = sink = new PvGenEventSinkImpl();
+        // It registers anew only on a parameter that is not the one its handlers were added to
+        // (a new one at the address of a deleted one): those handlers are dropped.
+        if (RegisterEventSink(sink).IsOK) sink.mHandler = null;
+        sink.mHandler += value;
+      }
     }
-    remove { mOnParameterUpdate -= value; }
+    remove {
+      lock (sEventSinks) {
+        PvGenEventSinkImpl sink;
+        if (!sEventSinks.TryGetValue(swigCPtr.Handle, out sink)) return;
+        sink.mHandler -= value;
+        if (sink.mHandler == null) { UnregisterEventSink(sink); sEventSinks.Remove(swigCPtr.Handle); }
+      }
+    }
   }
 
 
