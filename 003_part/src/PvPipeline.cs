@@ -46,6 +46,7 @@ public class PvPipeline : IDisposable {
         if (swigCMemOwn) {
           swigCMemOwn = false;
           eBUSDotNetReceivePINVOKE.delete_PvPipeline(swigCPtr);
+          if (mEventSink != null) mEventSink.Dispose();
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -206,6 +207,9 @@ public class PvPipeline : IDisposable {
   private void EnsureEventSink() {
     if (mEventSink == null) {
       mEventSink = new PvPipelineEventSinkImpl(this);
+      // Deleted after the pipeline, which tells it of the buffers it deletes (not by its own
+      // finalizer, which may run first).
+      GC.SuppressFinalize(mEventSink);
       RegisterEventSink(mEventSink);
     }
   }
