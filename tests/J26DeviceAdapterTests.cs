@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Xunit;
 
 [Collection("Network")]
@@ -5,6 +6,29 @@ public class J26DeviceAdapterTests {
   class ScratchSource : PvStreamingChannelSourceDefault {
     public override void CreateRegisters(IPvRegisterMap aRegisterMap, IPvRegisterFactory aFactory) {
       aFactory.AddRegister("Scratch", 0x30000000, 8, PvGenAccessMode.PvGenAccessModeReadWrite);
+    }
+  }
+
+  class WatchingAdapter : PvDeviceAdapter {
+    public List<string> Heard = new List<string>();
+    public WatchingAdapter(PvDevice aDevice) : base(aDevice) {}
+    public override void OnParameterUpdate(PvGenParameter aParameter) { Heard.Add(aParameter.Name); }
+    public override void OnEvent(PvDevice aDevice, ushort aEventID, ushort aChannel, ulong aBlockID, ulong aTimestamp, byte[] aData, uint aDataLength) {
+      Heard.Add(aEventID.ToString("X") + ":" + string.Join(",", aData));
+    }
+  }
+
+  [Fact]
+  public void AnAdaptersOverridesHearTheFeaturesItWatchesAndTheDevicesEvents() {
+    using (TestCamera camera = new TestCamera(new PvStreamingChannelSourceDefault(), "02:00:00:00:26:02")) {
+      using (WatchingAdapter adapter = new WatchingAdapter(camera.Device)) {
+        Assert.True(adapter.RegisterGenInvalidator("Width").IsOK);
+        Assert.True(camera.Device.Parameters.SetIntegerValue("Width", 320).IsOK);
+        Assert.True(adapter.UnregisterGenInvalidator("Width").IsOK);
+        Assert.True(camera.Device.Parameters.SetIntegerValue("Width", 256).IsOK);
+        Assert.True(camera.Soft.GetMessagingChannel().FireEvent(0x5, new byte[] { 1, 2 }, 2).IsOK);
+        Assert.Equal(new[] { "Width", "5:1,2" }, adapter.Heard.ToArray());
+      }
     }
   }
 

@@ -88,6 +88,7 @@ public class PvDeviceAdapter : IPvDeviceAdapterSwigInterface, PvDeviceEventSinkS
   /// and undisposed for as long as the adapter is used. A null device is passed as a null pointer.
   /// </summary>
   public PvDeviceAdapter(PvDevice aDevice) : this(eBUSDotNetReceivePINVOKE.new_PvDeviceAdapter(PvDevice.getCPtr(aDevice)), true) {
+    SwigDirectorConnect();
   }
 
   /// <summary>
@@ -348,4 +349,35 @@ public class PvDeviceAdapter : IPvDeviceAdapterSwigInterface, PvDeviceEventSinkS
     eBUSDotNetReceivePINVOKE.PvDeviceAdapter_OnCmdLinkWrite(swigCPtr, aBuffer, aAddress, aLength);
   }
 
+  /// <summary>
+  /// A derived class's OnEvent hears the device's events, its OnParameterUpdate the changes of the
+  /// features given to RegisterGenInvalidator.
+  /// </summary>
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("OnEvent", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegatePvDeviceAdapter_0(SwigDirectorMethodOnEvent);
+    if (SwigDerivedClassHasMethod("OnParameterUpdate", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegatePvDeviceAdapter_1(SwigDirectorMethodOnParameterUpdate);
+    eBUSDotNetReceivePINVOKE.PvDeviceAdapter_director_connect(swigCPtr, swigDelegate0, swigDelegate1);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(PvDeviceAdapter));
+  }
+
+  private void SwigDirectorMethodOnEvent(IntPtr aDevice, ushort aEventID, ushort aChannel, ulong aBlockID, ulong aTimestamp, byte[] aData, uint aDataLength) {
+    OnEvent((aDevice == IntPtr.Zero) ? null : new PvDevice(aDevice, false), aEventID, aChannel, aBlockID, aTimestamp, aData, aDataLength);
+  }
+
+  private void SwigDirectorMethodOnParameterUpdate(IntPtr aParameter) {
+    OnParameterUpdate((aParameter == IntPtr.Zero) ? null : new PvGenParameter(aParameter, false));
+  }
+
+  private SwigDelegatePvDeviceAdapter_0 swigDelegate0;
+  private SwigDelegatePvDeviceAdapter_1 swigDelegate1;
+  private static Type[] swigMethodTypes0 = new Type[] { typeof(PvDevice), typeof(ushort), typeof(ushort), typeof(ulong), typeof(ulong), typeof(byte[]), typeof(uint) };
+  private static Type[] swigMethodTypes1 = new Type[] { typeof(PvGenParameter) };
+  internal delegate void SwigDelegatePvDeviceAdapter_0(IntPtr aDevice, ushort aEventID, ushort aChannel, ulong aBlockID, ulong aTimestamp, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex=6)] byte[] aData, uint aDataLength);
+  internal delegate void SwigDelegatePvDeviceAdapter_1(IntPtr aParameter);
 }

@@ -848,6 +848,9 @@ internal partial class eBUSDotNetReceivePINVOKE {
   [global::System.Runtime.InteropServices.DllImport("eBUSDotNetLibReceive64", EntryPoint="CSharp_PvDeviceAdapter_OnCmdLinkWrite")]
   public static extern void PvDeviceAdapter_OnCmdLinkWrite(HandleRef jarg1, [In, MarshalAs(UnmanagedType.LPArray)] byte[] jarg2, long jarg3, long jarg4);
 
+  [global::System.Runtime.InteropServices.DllImport("eBUSDotNetLibReceive64", EntryPoint="CSharp_PvDeviceAdapter_director_connect")]
+  public static extern void PvDeviceAdapter_director_connect(HandleRef jarg1, PvDeviceAdapter.SwigDelegatePvDeviceAdapter_0 delegate0, PvDeviceAdapter.SwigDelegatePvDeviceAdapter_1 delegate1);
+
   [global::System.Runtime.InteropServices.DllImport("eBUSDotNetLibReceive64", EntryPoint="CSharp_new_PvStreamInfo")]
   public static extern global::System.IntPtr new_PvStreamInfo(HandleRef jarg1);
 

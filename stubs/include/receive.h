@@ -21,6 +21,8 @@ struct SiDeviceSink {
   void *slot[6] = {};
 };
 
+struct SiDeviceAdapter;
+
 struct SiReceiverDevice : SiLinkObserver {
   int type;
   int access = 0;
@@ -28,6 +30,7 @@ struct SiReceiverDevice : SiLinkObserver {
   SiDeviceEntry *lost = nullptr;
   SiGenParameterArray none, comm;
   std::vector<SiDeviceSink *> sinks;
+  std::vector<SiDeviceAdapter *> adapters;  // made over it; they forget it when it is deleted
   std::map<uint32_t, std::pair<wstr, uint16_t>> destinations;
   uint32_t priorities[3] = {};
   SiString text;
@@ -83,10 +86,17 @@ struct SiStream : SiStreamReceiver {
 };
 
 // PvDeviceAdapter: the connected device that serial ports and buses are opened through; it
-// watches the features it is told to (their changes reach no managed override).
+// watches the features it is told to and, as a sink of its device (slot 2 only), hears the device's
+// events: both reach the managed overrides (director).
 struct SiDeviceAdapter : SiGenObserver {
   SiReceiverDevice *device = nullptr;
-  void OnParameterUpdate(SiGenParameter *aParameter) override {}
+  SiDeviceSink sink;
+  void *onParameterUpdate = nullptr;
+  ~SiDeviceAdapter();
+  void OnParameterUpdate(SiGenParameter *aParameter) override {
+    auto f = reinterpret_cast<void (*)(void *)>(onParameterUpdate);
+    if (f) f(aParameter);
+  }
 };
 
 // The ports a device of the stand-in has: two UARTs (Serial0, Serial1) and one bulk port (Bulk0),

@@ -168,10 +168,17 @@ SI_EXPORT void CSharp_delete_IPvDeviceAdapter(void *p) { delete D(p); }
 SI_EXPORT void *CSharp_new_PvDeviceAdapter(void *d) {
   SiDeviceAdapter *a = new SiDeviceAdapter();
   a->device = static_cast<SiReceiverDevice *>(d);
+  if (a->device) { a->device->sinks.push_back(&a->sink); a->device->adapters.push_back(a); }
   return a;
 }
+SiDeviceAdapter::~SiDeviceAdapter() {
+  if (!device) return;
+  delete si_unregister(device->sinks, &sink);
+  device->adapters.erase(std::find(device->adapters.begin(), device->adapters.end(), this));
+}
 SI_EXPORT void CSharp_delete_PvDeviceAdapter(void *p) { delete D(p); }
-SI_EXPORT void *CSharp_PvDeviceAdapter_PvDeviceEventSinkSwigInterface_GetInterfaceCPtr(void *p) { return p; }
+SI_EXPORT void CSharp_PvDeviceAdapter_director_connect(void *p, void *d0, void *d1) { D(p)->sink.slot[2] = d0; D(p)->onParameterUpdate = d1; }
+SI_EXPORT void *CSharp_PvDeviceAdapter_PvDeviceEventSinkSwigInterface_GetInterfaceCPtr(void *p) { return &D(p)->sink; }
 SI_EXPORT void *CSharp_PvDeviceAdapter_PvGenEventSinkSwigInterface_GetInterfaceCPtr(void *p) { return static_cast<SiGenObserver *>(D(p)); }
 
 // As a device event sink the adapter passes what it hears on to the sinks registered on its device.

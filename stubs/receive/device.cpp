@@ -26,6 +26,7 @@ SiReceiverDevice::SiReceiverDevice(int aType) : type(aType) {
 }
 
 SiReceiverDevice::~SiReceiverDevice() {
+  for (auto *a : adapters) a->device = nullptr;
   Disconnect();
   SiWorld::Get().Forget(this);
 }
