@@ -13,6 +13,7 @@ typedef void (*SiSinkFactory)(void *, void *);
 SiDevice::SiDevice() {
   messaging.device = this;
   entry.owner = this;
+  registers.entry = &entry;
 }
 
 SiDevice::~SiDevice() {
@@ -67,6 +68,8 @@ SiResult SiDevice::Start(const char16_t *aMAC, const char16_t *aIP) {
   features.Clear();
   channels.clear();
   eventIDs.clear();
+  entry.eventFeatures.clear();
+  entry.eventData.clear();
   for (auto *src : sources) {
     SiChannel *c = new SiChannel();
     c->source = src;

@@ -10,6 +10,7 @@ void SiGenApiFactory::Reset() {
   pending = SiGenParameter();
   pending.nameSpace = 1;
   pendingCategory = u"Custom";
+  pendingEvent = nullptr;
 }
 
 static int64_t si_reg_int(SiRegister *r, uint32_t &code) {
@@ -94,6 +95,7 @@ SiGenParameter *SiGenApiFactory::Create(int aType, SiRegister *aRegister) {
     p->getString = [svalue]() { return *svalue; };
     p->setString = [svalue](const wstr &v) { *svalue = v; return (uint32_t)PV_OK; };
   }
+  if (pendingEvent) pendingEvent(p);
   Reset();
   return p;
 }
@@ -135,9 +137,45 @@ SI_EXPORT void CSharp_IPvGenApiFactory_SetPIsLocked(void *p, const char16_t *v) 
 }
 SI_EXPORT void CSharp_IPvGenApiFactory_MapChunk__SWIG_0(void *p, uint32_t id, uint32_t a, uint32_t l, int e) {}
 SI_EXPORT void CSharp_IPvGenApiFactory_MapChunk__SWIG_1(void *p, uint32_t id, uint32_t a, uint32_t l) {}
-SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_0(void *p, uint32_t id, uint32_t a, uint32_t l, int e, int adj) { A(p)->device->eventIDs.push_back(id); }
-SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_1(void *p, uint32_t id, uint32_t a, uint32_t l, int e) { A(p)->device->eventIDs.push_back(id); }
-SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_2(void *p, uint32_t id, uint32_t a, uint32_t l) { A(p)->device->eventIDs.push_back(id); }
+// The event ID is declared; the feature created next takes its value from the aLength bytes at
+// aAddress in the data of the last event of that ID (read in the endianness given).
+static void si_map_event(void *p, uint32_t id, uint32_t a, uint32_t l, int aEndianness) {
+  SiDevice *d = A(p)->device;
+  d->eventIDs.push_back(id);
+  bool big = aEndianness == 1;
+  A(p)->pendingEvent = [d, id, a, l, big](SiGenParameter *q) {
+    SiDeviceEntry *e = &d->entry;
+    e->eventFeatures[id].push_back(q);
+    auto bytes = [e, id, a, l, big]() {
+      std::vector<uint8_t> v(l, 0), &data = e->eventData[id];
+      for (uint32_t i = 0; i < l && a + i < data.size(); i++) v[big ? l - 1 - i : i] = data[a + i];
+      return v;
+    };
+    q->getInt = [bytes, l]() {
+      std::vector<uint8_t> v = bytes();
+      v.resize(8, 0);
+      int64_t x = 0;
+      memcpy(&x, v.data(), 8);
+      int shift = l < 8 ? 64 - 8 * (int)l : 0;
+      return (int64_t)((uint64_t)x << shift) >> shift;
+    };
+    q->getFloat = [bytes, l]() {
+      std::vector<uint8_t> v = bytes();
+      v.resize(8, 0);
+      if (l >= 8) { double x; memcpy(&x, v.data(), 8); return x; }
+      float f; memcpy(&f, v.data(), 4); return (double)f;
+    };
+    q->getRegister = [bytes](uint8_t *out, int64_t n) {
+      std::vector<uint8_t> v = bytes();
+      v.resize((size_t)n, 0);
+      memcpy(out, v.data(), (size_t)n);
+      return (uint32_t)PV_OK;
+    };
+  };
+}
+SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_0(void *p, uint32_t id, uint32_t a, uint32_t l, int e, int adj) { si_map_event(p, id, a, l, e); }
+SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_1(void *p, uint32_t id, uint32_t a, uint32_t l, int e) { si_map_event(p, id, a, l, e); }
+SI_EXPORT void CSharp_IPvGenApiFactory_MapEvent__SWIG_2(void *p, uint32_t id, uint32_t a, uint32_t l) { si_map_event(p, id, a, l, 0); }
 SI_EXPORT void CSharp_IPvGenApiFactory_AddSelected(void *p, const char16_t *v) { A(p)->pending.selected.push_back(si_w(v)); A(p)->pending.selector = true; }
 SI_EXPORT void CSharp_IPvGenApiFactory_AddInvalidator(void *p, const char16_t *v) { A(p)->pending.invalidators.push_back(si_w(v)); }
 static void si_add_entry(void *p, const char16_t *n, uint32_t v, const char16_t *d) {

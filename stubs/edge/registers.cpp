@@ -32,10 +32,22 @@ uint32_t SiRegister::Write(const uint8_t *d, uint32_t n, uint32_t off) {
   return PV_OK;
 }
 
+// A remote peer's access goes over the device's control channel: its connected receivers hear it.
+static void si_cmd_link(SiRegister *r, bool aWrite, const uint8_t *d, uint32_t n, uint32_t off) {
+  SiDeviceEntry *e = r->map ? r->map->entry : nullptr;
+  std::vector<SiLinkObserver *> l;
+  if (e) l = e->links;
+  for (auto *o : l) {
+    if (aWrite) o->OnCmdLinkWrite(e, r->address + off, d, n);
+    else o->OnCmdLinkRead(e, r->address + off, d, n);
+  }
+}
+
 uint32_t SiRegister::RemoteRead(uint8_t *d, uint32_t n, uint32_t off) {
   if (!Readable()) return PV_GENERIC_ERROR;
   for (auto *s : sinks) { SiResult r = s->PreRead(this); if (r.code != PV_OK) return r.code; }
   uint32_t r = Read(d, n, off);
+  if (r == PV_OK) si_cmd_link(this, false, d, n, off);
   for (auto *s : sinks) s->PostRead(this);
   return r;
 }
@@ -44,6 +56,7 @@ uint32_t SiRegister::RemoteWrite(const uint8_t *d, uint32_t n, uint32_t off) {
   if (!Writable()) return PV_GENERIC_ERROR;
   for (auto *s : sinks) { SiResult r = s->PreWrite(this); if (r.code != PV_OK) return r.code; }
   uint32_t r = Write(d, n, off);
+  if (r == PV_OK) si_cmd_link(this, true, d, n, off);
   for (auto *s : sinks) s->PostWrite(this);
   return r;
 }

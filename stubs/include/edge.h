@@ -73,6 +73,7 @@ struct SiRegisterMap {
   std::vector<std::unique_ptr<SiRegister>> registers;
   std::recursive_timed_mutex lock;
   uint32_t nextAuto = 0x10000000;
+  SiDeviceEntry *entry = nullptr;  // the device whose registers these are (its receivers hear remote access)
   SiRegister *ByAddress(uint32_t aAddress);
   SiRegister *Containing(uint32_t aAddress);
   SiRegister *ByName(const wstr &aName);
@@ -90,6 +91,7 @@ struct SiGenApiFactory {
   SiDevice *device = nullptr;
   SiGenParameter pending;
   wstr pendingCategory;
+  std::function<void(SiGenParameter *)> pendingEvent;  // MapEvent: binds the feature to an event's data
   void Reset();
   SiGenParameter *Create(int aType, SiRegister *aRegister);
 };

@@ -41,6 +41,8 @@ struct SiReceiverDevice : SiLinkObserver {
   void OnLinkDisconnected(SiDeviceEntry *aDevice) override;
   void OnLinkReconnected(SiDeviceEntry *aDevice) override;
   void OnEvent(SiDeviceEntry *aDevice, uint16_t aEventID, uint16_t aChannel, uint64_t aBlockID, uint64_t aTimestamp, const uint8_t *aData, uint32_t aLength) override;
+  void OnCmdLinkRead(SiDeviceEntry *aDevice, uint64_t aAddress, const uint8_t *aData, uint32_t aLength) override;
+  void OnCmdLinkWrite(SiDeviceEntry *aDevice, uint64_t aAddress, const uint8_t *aData, uint32_t aLength) override;
 };
 
 #include <condition_variable>

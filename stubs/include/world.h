@@ -16,6 +16,9 @@ struct SiLinkObserver {
   virtual void OnLinkDisconnected(SiDeviceEntry *aDevice) = 0;
   virtual void OnLinkReconnected(SiDeviceEntry *aDevice) {}
   virtual void OnEvent(SiDeviceEntry *aDevice, uint16_t aEventID, uint16_t aChannel, uint64_t aBlockID, uint64_t aTimestamp, const uint8_t *aData, uint32_t aLength) {}
+  // Each read and write of the device's registers over the control channel.
+  virtual void OnCmdLinkRead(SiDeviceEntry *aDevice, uint64_t aAddress, const uint8_t *aData, uint32_t aLength) {}
+  virtual void OnCmdLinkWrite(SiDeviceEntry *aDevice, uint64_t aAddress, const uint8_t *aData, uint32_t aLength) {}
 };
 
 // What a receiver's stream channel gets from the device (frames of one stream channel).
@@ -52,6 +55,10 @@ struct SiDeviceEntry {
   std::vector<SiLinkObserver *> links;
   void *controller = nullptr;  // the receiver holding control access
   std::map<std::string, std::vector<uint8_t>> files;
+  // The features that take their values from an event's data (MapEvent), by event ID, and the data
+  // of the last event of each of those IDs that reached the receivers.
+  std::map<uint32_t, std::vector<SiGenParameter *>> eventFeatures;
+  std::map<uint32_t, std::vector<uint8_t>> eventData;
   void *owner = nullptr;
   // Its serial ports by PvDeviceSerial number; the memory of each I2C slave address (256 bytes and
   // the offset the next transfer starts at); what its SPI bus echoed, waiting to be read (J22-J24).

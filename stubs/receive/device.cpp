@@ -78,13 +78,36 @@ void SiReceiverDevice::OnLinkReconnected(SiDeviceEntry *e) {
   for (auto *k : s) { auto f = reinterpret_cast<void (*)(void *)>(k->slot[1]); if (f) f(this); }
 }
 
+SI_EXPORT void *CSharp_new_PvGenParameterList();
+SI_EXPORT void CSharp_delete_PvGenParameterList(void *p);
+SI_EXPORT void CSharp_PvGenParameterList_Add(void *p, void *q);
+
+// The features mapped to the event's ID take their values from its data; the sinks get the event,
+// then (OnEventGenICam) the list of those features.
 void SiReceiverDevice::OnEvent(SiDeviceEntry *e, uint16_t id, uint16_t ch, uint64_t block, uint64_t ts, const uint8_t *d, uint32_t n) {
+  auto mapped = e->eventFeatures.find(id);
+  if (mapped != e->eventFeatures.end()) e->eventData[id].assign(d, d + n);
   std::vector<SiDeviceSink *> s = sinks;
   for (auto *k : s) {
     auto f = reinterpret_cast<void (*)(void *, uint16_t, uint16_t, uint64_t, uint64_t, const uint8_t *, uint32_t)>(k->slot[2]);
     if (f) f(this, id, ch, block, ts, d, n);
   }
+  if (mapped == e->eventFeatures.end()) return;
+  void *list = CSharp_new_PvGenParameterList();
+  for (auto *q : mapped->second) CSharp_PvGenParameterList_Add(list, q);
+  for (auto *k : s) {
+    auto f = reinterpret_cast<void (*)(void *, uint16_t, uint16_t, uint64_t, uint64_t, void *)>(k->slot[3]);
+    if (f) f(this, id, ch, block, ts, list);
+  }
+  CSharp_delete_PvGenParameterList(list);
 }
+
+// Each read and write over the control channel reaches the sinks' command-link slots.
+static void si_cmd_link(std::vector<SiDeviceSink *> s, int aSlot, uint64_t a, const uint8_t *d, uint32_t n) {
+  for (auto *k : s) { auto f = reinterpret_cast<void (*)(const uint8_t *, int64_t, int64_t)>(k->slot[aSlot]); if (f) f(d, (int64_t)a, n); }
+}
+void SiReceiverDevice::OnCmdLinkRead(SiDeviceEntry *e, uint64_t a, const uint8_t *d, uint32_t n) { si_cmd_link(sinks, 4, a, d, n); }
+void SiReceiverDevice::OnCmdLinkWrite(SiDeviceEntry *e, uint64_t a, const uint8_t *d, uint32_t n) { si_cmd_link(sinks, 5, a, d, n); }
 
 static SiReceiverDevice *V(void *p) { return static_cast<SiReceiverDevice *>(p); }
 static void si_set_result(void *r, uint32_t code, const char *text) {
