@@ -45,4 +45,43 @@ public class J12DeviceEventsTests {
     PvDevice.Free(device);
     soft.Stop();
   }
+
+  class MappedSource : PvStreamingChannelSourceDefault {
+    public override void CreateRegisters(IPvRegisterMap aRegisterMap, IPvRegisterFactory aFactory) {
+      aFactory.AddRegister("Level", 0x30000000, 4, PvGenAccessMode.PvGenAccessModeReadWrite);
+    }
+
+    public override void CreateGenApiFeatures(IPvRegisterMap aRegisterMap, IPvGenApiFactory aFactory) {
+      aFactory.SetName("Level");
+      aFactory.CreateInteger(aRegisterMap.GetRegisterByAddress(0x30000000));
+      aFactory.SetName("EventLevel");
+      aFactory.MapEvent(0x9002, 2, 2);
+      aFactory.CreateInteger();
+    }
+  }
+
+  [Fact]
+  public void TheDevicesEventsAndControlChannelReachItsHandlers() {
+    using (TestCamera camera = new TestCamera(new MappedSource(), "02:00:00:00:12:02")) {
+      PvDevice device = camera.Device;
+      List<string> heard = new List<string>();
+      device.OnEvent += (aDevice, aEventID, aChannel, aBlockID, aTimestamp, aData, aDataLength) => heard.Add("event " + aEventID.ToString("X") + ":" + string.Join(",", aData) + ":" + aDataLength);
+      device.OnEventSafe += (aDevice, aEventID, aChannel, aBlockID, aTimestamp, aData) => heard.Add("event safe " + string.Join(",", aData));
+      device.OnEventGenICam += (aDevice, aEventID, aChannel, aBlockID, aTimestamp, aData) => heard.Add("genicam " + aData.PvSize + " " + aData.GetItem(0).Name + "=" + aData.GetItem(0).ValueToString());
+      device.OnCmdLinkWrite += (aDevice, aBuffer, aAddress, aLength) => heard.Add("write " + aAddress.ToString("X") + ":" + string.Join(",", aBuffer) + ":" + aLength);
+      device.OnCmdLinkWriteSafe += (aDevice, aBuffer, aAddress) => heard.Add("write safe " + string.Join(",", aBuffer));
+      device.OnCmdLinkRead += (aDevice, aBuffer, aAddress, aLength) => heard.Add("read " + aAddress.ToString("X") + ":" + string.Join(",", aBuffer) + ":" + aLength);
+      device.OnCmdLinkReadSafe += (aDevice, aBuffer, aAddress) => heard.Add("read safe " + string.Join(",", aBuffer));
+      device.OnLinkReconnected += aDevice => heard.Add("back");
+
+      Assert.True(camera.Soft.GetMessagingChannel().FireEvent(0x9002, new byte[] { 9, 9, 0x34, 0x12 }, 4).IsOK);
+      Assert.True(device.Parameters.SetIntegerValue("Level", 7).IsOK);
+      Assert.True(device.ReadMemory(0x30000000, new byte[2], 2).IsOK);
+      Assert.True(camera.Soft.Stop().IsOK);
+      Assert.True(camera.Soft.Start("02:00:00:00:12:02").IsOK);
+      Assert.Equal(new[] {
+        "event 9002:9,9,52,18:4", "event safe 9,9,52,18", "genicam 1 EventLevel=4660",
+        "write 30000000:7,0,0,0:4", "write safe 7,0,0,0", "read 30000000:7,0:2", "read safe 7,0", "back" }, heard.ToArray());
+    }
+  }
 }

@@ -67,6 +67,14 @@ public class PvDevice : IDisposable {
   }
   private eBUSDotNetReceive.PvDeviceEventSinkImpl mEventSink;
   internal OnLinkDisconnectedHandler mOnLinkDisconnected;
+  internal OnLinkReconnectedHandler mOnLinkReconnected;
+  internal OnEvent mOnEvent;
+  internal OnEventSafe mOnEventSafe;
+  internal OnEventGenICam mOnEventGenICam;
+  internal OnCmdLinkRead mOnCmdLinkRead;
+  internal OnCmdLinkReadSafe mOnCmdLinkReadSafe;
+  internal OnCmdLinkWrite mOnCmdLinkWrite;
+  internal OnCmdLinkWriteSafe mOnCmdLinkWriteSafe;
   /// <summary>
   /// The sink is created and registered once, when the first handler is added. It is kept in a
   /// field so it stays reachable while this device lives. Removing handlers never unregisters it.
@@ -282,21 +290,21 @@ public class PvDevice : IDisposable {
     } 
   }
 
-  public event OnLinkReconnectedHandler OnLinkReconnected { add { } remove { } }
+  public event OnLinkReconnectedHandler OnLinkReconnected { add { EnsureEventSink(); mOnLinkReconnected += value; } remove { mOnLinkReconnected -= value; } }
 
-  public event OnEvent OnEvent { add { } remove { } }
+  public event OnEvent OnEvent { add { EnsureEventSink(); mOnEvent += value; } remove { mOnEvent -= value; } }
 
-  public event OnEventSafe OnEventSafe { add { } remove { } }
+  public event OnEventSafe OnEventSafe { add { EnsureEventSink(); mOnEventSafe += value; } remove { mOnEventSafe -= value; } }
 
-  public event OnEventGenICam OnEventGenICam { add { } remove { } }
+  public event OnEventGenICam OnEventGenICam { add { EnsureEventSink(); mOnEventGenICam += value; } remove { mOnEventGenICam -= value; } }
 
-  public event OnCmdLinkRead OnCmdLinkRead { add { } remove { } }
+  public event OnCmdLinkRead OnCmdLinkRead { add { EnsureEventSink(); mOnCmdLinkRead += value; } remove { mOnCmdLinkRead -= value; } }
 
-  public event OnCmdLinkReadSafe OnCmdLinkReadSafe { add { } remove { } }
+  public event OnCmdLinkReadSafe OnCmdLinkReadSafe { add { EnsureEventSink(); mOnCmdLinkReadSafe += value; } remove { mOnCmdLinkReadSafe -= value; } }
 
-  public event OnCmdLinkWrite OnCmdLinkWrite { add { } remove { } }
+  public event OnCmdLinkWrite OnCmdLinkWrite { add { EnsureEventSink(); mOnCmdLinkWrite += value; } remove { mOnCmdLinkWrite -= value; } }
 
-  public event OnCmdLinkWriteSafe OnCmdLinkWriteSafe { add { } remove { } }
+  public event OnCmdLinkWriteSafe OnCmdLinkWriteSafe { add { EnsureEventSink(); mOnCmdLinkWriteSafe += value; } remove { mOnCmdLinkWriteSafe -= value; } }
 
   public PvDeviceType Type {
     get {
