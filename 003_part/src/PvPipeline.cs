@@ -207,6 +207,8 @@ public class PvPipeline : IDisposable {
   private void EnsureEventSink() {
     if (mEventSink == null) {
       mEventSink = new PvPipelineEventSinkImpl(this);
+      // Deleted after the pipeline, which tells it of the buffers it deletes (not by its own
+      // finalizer, which may run first).
       GC.SuppressFinalize(mEventSink);
       RegisterEventSink(mEventSink);
     }
