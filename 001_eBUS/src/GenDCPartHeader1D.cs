@@ -56,7 +56,7 @@ public class GenDCPartHeader1D : GenDCPartHeader1DBase {
   /// Copies only the fields declared on the base header, one setter at a time. SizeX and the other
   /// 1D fields keep their initial values. A null parent throws on the first read.
   /// </summary>
-  public GenDCPartHeader1D(GenDCPartHeader aParent) {
+  public GenDCPartHeader1D(GenDCPartHeader aParent) : this() {
     this.HeaderType = aParent.HeaderType;
     this.Flags = aParent.Flags;
     this.HeaderSize = aParent.HeaderSize;
