@@ -55,7 +55,7 @@ public class GenDCPartHeader2D : GenDCPartHeader2DBase {
   /// Copies only the fields declared on the base header. SizeX, SizeY and the padding fields keep
   /// their initial values. A null parent throws on the first read.
   /// </summary>
-  public GenDCPartHeader2D(GenDCPartHeader aParent) {
+  public GenDCPartHeader2D(GenDCPartHeader aParent) : this() {
     this.HeaderType = aParent.HeaderType;
     this.Flags = aParent.Flags;
     this.HeaderSize = aParent.HeaderSize;
