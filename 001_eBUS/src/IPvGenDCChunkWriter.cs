@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 public class IPvGenDCChunkWriter : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  private IPvGenericDataPart IPvGenericDataPartReference;
 
   internal IPvGenDCChunkWriter(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
@@ -68,6 +69,10 @@ public class IPvGenDCChunkWriter : IDisposable {
 
   public virtual void ResetChunks() {
     eBUSDotNetPINVOKE.IPvGenDCChunkWriter_ResetChunks(swigCPtr);
+  }
+
+  internal void IPvGenericDataPartAddReference(IPvGenericDataPart aRef) {
+    IPvGenericDataPartReference = aRef;
   }
 
 }

@@ -114,6 +114,8 @@ public class IPvGenericDataPart : IDisposable {
   public virtual IPvGenDCChunkWriter GetGenDCChunkWriter() {
     IntPtr cPtr = eBUSDotNetPINVOKE.IPvGenericDataPart_GetGenDCChunkWriter(swigCPtr);
     IPvGenDCChunkWriter ret = (cPtr == IntPtr.Zero) ? null : new IPvGenDCChunkWriter(cPtr, false);
+    if(ret != null)
+      ret.IPvGenericDataPartAddReference(this);
     return ret;
   }
 
