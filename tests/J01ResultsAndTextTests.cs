@@ -20,6 +20,8 @@ public class J01ResultsAndTextTests {
     Assert.Equal("Kamera \u00e9t\u00e9", text.Unicode);
     Assert.Equal(10, text.Length);
     Assert.True(text == "Kamera \u00e9t\u00e9");
+    Assert.Equal("Kamera \u00e9t\u00e9!", text + "!");
+    Assert.Equal("Kamera \u00e9t\u00e9", text.Unicode);
 
     PvStringList list = new PvStringList();
     list.Add("first");

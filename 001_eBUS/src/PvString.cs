@@ -88,7 +88,7 @@ public class PvString : IDisposable {
   /// The result is a managed string, not a PvString.
   /// </summary>
   public static string operator + (PvString a, string b) {
-    return a.Append(b);
+    return a.Unicode + b;
   }
 
   public PvString() : this(eBUSDotNetPINVOKE.new_PvString__SWIG_0(), true) {
