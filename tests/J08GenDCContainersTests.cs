@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using Xunit;
 
 public class J08GenDCContainersTests {
@@ -75,6 +76,23 @@ public class J08GenDCContainersTests {
     Assert.Equal(0x99u, id);
     Assert.Equal(4u, chunks.GetChunkSizeByID(0x1234));
     Assert.Equal(8, chunks.GetChunkRawDataByID(0x99)[3]);
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  static IPvGenDCChunkWriter ChunkWriterOfAnUnheldBuffer() {
+    PvBuffer buffer = new PvBuffer(PvPayloadType.PvPayloadTypeGenDC);
+    buffer.Alloc(256);
+    IPvGenericDataContainer container = buffer.GetGenDC();
+    IPvGenericDataComponent component = container[container.AddComponent(PvComponentType.PvComponentIntensity)];
+    return component[component.AddPart(PvGenDCPartType.PvGenDCPartTypeMetadataGenICamChunk, 0)].GetGenDCChunkWriter();
+  }
+
+  [Fact]
+  public void AChunkWriterKeepsItsBufferReachable() {
+    IPvGenDCChunkWriter writer = ChunkWriterOfAnUnheldBuffer();
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
+    Assert.True(writer.AddChunk(5, new byte[] { 1, 2, 3, 4 }, 4).IsOK);
   }
 
   [Fact]

@@ -144,7 +144,12 @@ public class PvBuffer : IPvChunkData {
   /// </summary>
   public IPvGenericDataContainer GetGenDC() {
     IntPtr ret = eBUSDotNetPINVOKE.PvBuffer_GetGenDC(swigCPtr);
-    return (ret == IntPtr.Zero) ? null : new IPvGenericDataContainer(ret, false);
+    IPvGenericDataContainer result = null;
+    if (ret != IntPtr.Zero) {
+      result = new IPvGenericDataContainer(ret, false);
+      result.PvBufferAddReference(this);
+    }
+    return result;
   }
 
   /// <summary>
