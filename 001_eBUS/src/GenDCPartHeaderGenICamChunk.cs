@@ -59,7 +59,7 @@ public class GenDCPartHeaderGenICamChunk : GenDCPartHeader1DBase {
   /// Copies only the fields of the base header one by one. The 1D fields keep their initial values.
   /// A null parent throws on the first read.
   /// </summary>
-  public GenDCPartHeaderGenICamChunk(GenDCPartHeader aParent) {
+  public GenDCPartHeaderGenICamChunk(GenDCPartHeader aParent) : this() {
     this.HeaderType = aParent.HeaderType;
     this.Flags = aParent.Flags;
     this.HeaderSize = aParent.HeaderSize;

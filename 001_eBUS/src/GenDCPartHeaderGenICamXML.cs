@@ -59,7 +59,7 @@ public class GenDCPartHeaderGenICamXML : GenDCPartHeader1DBase {
   /// Copies only the base header fields through their setters. SizeX and the other 1D fields keep
   /// their initial values. A null parent throws on the first read.
   /// </summary>
-  public GenDCPartHeaderGenICamXML(GenDCPartHeader aParent) {
+  public GenDCPartHeaderGenICamXML(GenDCPartHeader aParent) : this() {
     this.HeaderType = aParent.HeaderType;
     this.Flags = aParent.Flags;
     this.HeaderSize = aParent.HeaderSize;

@@ -76,7 +76,7 @@ public class GenDCPartHeaderH264 : GenDCPartHeader2DBase {
   /// Copies only the base header fields one by one. Sizes, padding and the H.264 info keep their
   /// initial values. A null parent throws on the first read.
   /// </summary>
-  public GenDCPartHeaderH264(GenDCPartHeader aParent) {
+  public GenDCPartHeaderH264(GenDCPartHeader aParent) : this() {
     this.HeaderType = aParent.HeaderType;
     this.Flags = aParent.Flags;
     this.HeaderSize = aParent.HeaderSize;

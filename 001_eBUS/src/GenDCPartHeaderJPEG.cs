@@ -57,7 +57,7 @@ public class GenDCPartHeaderJPEG : GenDCPartHeader2DBase {
   /// Copies only the base header fields through their setters. SizeX, SizeY and the padding fields
   /// keep their initial values. A null parent throws on the first read.
   /// </summary>
-  public GenDCPartHeaderJPEG(GenDCPartHeader aParent) {
+  public GenDCPartHeaderJPEG(GenDCPartHeader aParent) : this() {
     this.HeaderType = aParent.HeaderType;
     this.Flags = aParent.Flags;
     this.HeaderSize = aParent.HeaderSize;

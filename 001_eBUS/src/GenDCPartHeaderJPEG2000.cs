@@ -54,7 +54,7 @@ public class GenDCPartHeaderJPEG2000 : GenDCPartHeader2DBase {
   /// Copies the nine common part-header fields from aParent, and a null aParent throws on the first
   /// read.
   /// </summary>
-  public GenDCPartHeaderJPEG2000(GenDCPartHeader aParent) {
+  public GenDCPartHeaderJPEG2000(GenDCPartHeader aParent) : this() {
     HeaderType = aParent.HeaderType;
     Flags = aParent.Flags;
     HeaderSize = aParent.HeaderSize;
