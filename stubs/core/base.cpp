@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: results, strings and string lists (job J1), and the SWIG
+// Stand-in for the native SDK: results, strings and string lists, and the SWIG
 // registration of the core P/Invoke class.
 #include "standin.h"
 

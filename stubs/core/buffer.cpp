@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: buffers, images, raw data, compressed data and chunk data (job J3).
+// Stand-in for the native SDK: buffers, images, raw data, compressed data and chunk data.
 #include "buffer.h"
 
 extern SiSwigModule gSwigCore;

@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: image filters of the core (job J7): the de-interlacer, the display
+// Stand-in for the native SDK: image filters of the core: the de-interlacer, the display
 // rate stabilizer and the compression and decompression filters (IPvFilter), which deflate the
 // image with zlib behind a small header naming its pixel type and size.
 #include "buffer.h"

@@ -1,5 +1,5 @@
 // Stand-in for the native SDK: GenDC headers and containers, their parts, images and chunks, and
-// the H.264 access unit of a buffer (job J8). It is not the real SDK; see gendc.h for the model.
+// the H.264 access unit of a buffer. It is not the real SDK; see gendc.h for the model.
 #include "gendc.h"
 #include <algorithm>
 

@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: PvGenFile, GenICam file access (job J6). A device's files are the
+// Stand-in for the native SDK: PvGenFile, GenICam file access. A device's files are the
 // named byte strings its entry holds in memory (SiDeviceEntry::files); a parameter array reaches
 // them through the device it belongs to. Opening for writing makes the file anew; opening for
 // reading needs a file of that name.

@@ -1,6 +1,6 @@
 // Stand-in for the native SDK: PvGenParameterArray, PvGenParameter and its kinds, categories, enum
-// entries, parameter lists, state stacks and event sinks over the parameter model of genapi.h (job
-// J5). Every kind of parameter is the one SiGenParameter; values go through its checked methods.
+// entries, parameter lists, state stacks and event sinks over the parameter model of genapi.h.
+// Every kind of parameter is the one SiGenParameter; values go through its checked methods.
 #include "genapi.h"
 #include <functional>
 #include <sstream>

@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: multi-part payloads (job J9). A buffer's multi-part container lists
+// Stand-in for the native SDK: multi-part payloads. A buffer's multi-part container lists
 // its sections; each section is a small buffer of its own (image, compressed data or chunk data)
 // whose memory is a slice of the buffer's memory, its own allocation or memory attached to it.
 #include "buffer.h"

@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: pixel-type queries, GenDC constants and version strings (job J2).
+// Stand-in for the native SDK: pixel-type queries, GenDC constants and version strings.
 // Sizes come from the pixel type's bit layout; names come from the table below, which lists the
 // pixel types of the wrappers' PvPixelType enum.
 #include "standin.h"

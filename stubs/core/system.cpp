@@ -1,5 +1,5 @@
 // Stand-in for the native SDK: PvSystem, PvInterface, PvNetworkAdapter, PvDeviceInfo and its kinds,
-// and session discovery (jobs J4, J10). The world has one loopback network adapter and one USB host
+// and session discovery. The world has one loopback network adapter and one USB host
 // controller; Find lists the devices of the stand-in's network on them.
 #include "discovery.h"
 #include <dlfcn.h>

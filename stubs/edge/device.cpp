@@ -1,5 +1,5 @@
 // Stand-in for the native SDK: virtual GigE Vision devices (PvSoftDeviceGEV, PvVirtualDeviceGEV)
-// and what they hold: info, statistics, event sinks, messaging channel (job J27). A started device
+// and what they hold: info, statistics, event sinks, messaging channel. A started device
 // joins the stand-in's network on the loopback adapter with the features of its stream source 0,
 // its info and what its sources made through the factories.
 #include "edge.h"

@@ -1,6 +1,6 @@
 // Stand-in for the native SDK: IPvGenApiFactory. The caller describes a feature (name, category,
 // access, range...), then Create* adds it to the device's features, bound to a register: a read or
-// write from the receiving side goes through that register and its event sinks (job J29).
+// write from the receiving side goes through that register and its event sinks.
 #include "edge.h"
 #include <cmath>
 

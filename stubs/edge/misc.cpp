@@ -1,6 +1,6 @@
 // Stand-in for the native SDK: the virtual device's smaller director objects (user-set notify,
 // action handler, trigger callback), trigger selectors, the trigger source's selector table and
-// the messaging channel (job J30).
+// the messaging channel.
 #include "edge.h"
 
 // IPvUserSetNotify

@@ -1,5 +1,5 @@
 // Stand-in for the native SDK: the virtual device's register space (IPvRegisterMap,
-// IPvRegisterFactory, IPvRegister, IPvRegisterInfo) and the register event sink (job J29).
+// IPvRegisterFactory, IPvRegister, IPvRegisterInfo) and the register event sink.
 #include "edge.h"
 #include <chrono>
 

@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: a virtual device's streaming (job J28). A receiver opens a channel;
+// Stand-in for the native SDK: a virtual device's streaming. A receiver opens a channel;
 // AcquisitionStart runs the source (OnStreamingStart, its buffers through AllocBuffer/QueueBuffer/
 // RetrieveBuffer) and hands each frame to the channel's receivers; AcquisitionStop and close end it.
 #include "edge.h"

@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: the transmitter of stream blocks (PvTransmitterGEV, job J31). No packet
+// Stand-in for the native SDK: the transmitter of stream blocks (PvTransmitterGEV). No packet
 // leaves the process: a block queued to a loopback destination is handed whole, in queue order, to the
 // stream listening on that address and port; then the buffer comes back as a free buffer.
 #include "edge.h"

@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: GenDC containers (job J8). The headers keep the GenDC byte layout;
+// Stand-in for the native SDK: GenDC containers. The headers keep the GenDC byte layout;
 // a container's descriptor (its container, component and part headers) is held here, and the
 // data of its parts lies in its buffer's memory, at each part's DataOffset.
 #pragma once

@@ -30,7 +30,7 @@ struct SiStreamReceiver {
   virtual bool Deliver(SiBuffer *aFrame) = 0;
 };
 
-// One serial port of a device (jobs J22, J23): a loopback, so what is written to it comes back to be
+// One serial port of a device: a loopback, so what is written to it comes back to be
 // read, up to the size of its receive buffer.
 struct SiSerialLine {
   std::deque<uint8_t> rx;
@@ -64,7 +64,7 @@ struct SiDeviceEntry {
   std::map<uint32_t, std::vector<uint8_t>> eventData;
   void *owner = nullptr;
   // Its serial ports by PvDeviceSerial number; the memory of each I2C slave address (256 bytes and
-  // the offset the next transfer starts at); what its SPI bus echoed, waiting to be read (J22-J24).
+  // the offset the next transfer starts at); what its SPI bus echoed, waiting to be read.
   std::map<int, SiSerialLine> ports;
   std::map<uint8_t, std::pair<std::vector<uint8_t>, uint8_t>> i2c;
   std::deque<uint8_t> spi;

@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: PvDeviceAdapter and its interface IPvDeviceAdapter (job J26). The
+// Stand-in for the native SDK: PvDeviceAdapter and its interface IPvDeviceAdapter. The
 // adapter reaches the receiving device it was made over: features through the checked methods of
 // the connected entry's parameters, registers and memory through the device's own entry points.
 #include "receive.h"

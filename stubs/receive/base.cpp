@@ -1,5 +1,5 @@
 // Stand-in for the native SDK: SWIG registration of the Receive P/Invoke class, properties and
-// property lists (job J1).
+// property lists.
 #include "receive.h"
 
 SI_SWIG_MODULE(eBUSDotNetReceive, gSwigReceive)

@@ -1,5 +1,5 @@
 // Stand-in for the native SDK: a device's I2C bus (PvDeviceI2CBus) and SPI bus (PvDeviceSPIBus),
-// both carried by its bulk port (job J24). Each I2C slave address has 256 bytes of memory: the first
+// both carried by its bulk port. Each I2C slave address has 256 bytes of memory: the first
 // byte of a plain write sets the offset the transfer starts at, the rest is stored from there, and
 // reads go on from the offset where the last transfer ended (it wraps at 256). The indirect forms
 // give the offset apart. The SPI bus echoes: the bytes clocked in are the bytes written, as many as

@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: PvCameraBridge and its event sinks (job J23). The camera behind a
+// Stand-in for the native SDK: PvCameraBridge and its event sinks. The camera behind a
 // device serial port is described by a camera file; the bridge's parameters are the file's, and
 // setting one sends its command to the camera through the port. The camera behind every port of the
 // stand-in is the port's loopback: it answers a command by echoing it, which the bridge takes as

@@ -1,4 +1,4 @@
-// Stand-in for the native SDK: PvConfigurationWriter and PvConfigurationReader (job J21). The
+// Stand-in for the native SDK: PvConfigurationWriter and PvConfigurationReader. The
 // writer collects named items (a device's or a stream's feature values, strings, a parameter
 // array's values, property lists) and writes them out as text; the reader parses that text back and
 // restores each item into what it is given.

@@ -1,5 +1,5 @@
 // Stand-in for the native SDK: pixel conversion (PvBufferConverter, its RGB filter, the sparse
-// colour filter converter) and image files (PvBufferWriter) (jobs J19, J20). Pixels are decoded
+// colour filter converter) and image files (PvBufferWriter). Pixels are decoded
 // to RGB at the source's depth, filtered, then encoded; PNG and TIFF go through libpng and libtiff.
 #include "buffer.h"
 #include <algorithm>

@@ -1,5 +1,5 @@
 // Stand-in for the native SDK: the receiving side's devices (PvDevice, PvDeviceGEV, PvDeviceU3V)
-// and their event sinks (jobs J11, J12). A device connects to an entry of the stand-in's network;
+// and their event sinks. A device connects to an entry of the stand-in's network;
 // its parameters are that entry's features.
 #include "discovery.h"
 #include "receive.h"

@@ -1,5 +1,5 @@
-// Stand-in for the native SDK: IP setup of legacy-protocol devices (PvDeviceBraverelProtocol, job
-// J13). The legacy protocol reaches only devices of that kind (the BraverelProtocol lines of the
+// Stand-in for the native SDK: IP setup of legacy-protocol devices (PvDeviceBraverelProtocol).
+// The legacy protocol reaches only devices of that kind (the BraverelProtocol lines of the
 // STANDIN_DEVICES file); the device of the MAC given takes the new configuration, and discovery
 // then finds it there.
 #include "receive.h"

@@ -1,5 +1,5 @@
-// Stand-in for the native SDK: PvPipeline and its event sink (job J15), PvAcquisitionStateManager
-// and its sink (job J16), PvDisplayThread (job J17). A pipeline keeps buffers queued in its stream
+// Stand-in for the native SDK: PvPipeline and its event sink, PvAcquisitionStateManager
+// and its sink, PvDisplayThread. A pipeline keeps buffers queued in its stream
 // on its own thread and hands back what arrived, in order.
 #include "receive.h"
 #include <chrono>

@@ -1,6 +1,6 @@
 // Stand-in for the native SDK: device serial ports (PvDeviceSerialPort), their configuration, the
-// echo sinks that see every byte written to or read from a device port, and PvSerialBridge (job
-// J22). A device's ports are loopbacks (world.h). A bridge joins a host serial port, a terminal
+// echo sinks that see every byte written to or read from a device port, and PvSerialBridge.
+// A device's ports are loopbacks (world.h). A bridge joins a host serial port, a terminal
 // device that it opens by name and sets up with termios, to a device port, and moves bytes both ways
 // on its own thread, counting them.
 #include "receive.h"

@@ -1,5 +1,5 @@
 // Stand-in for the native SDK: receiving streams (PvStream, PvStreamGEV, PvStreamU3V, PvStreamRTP),
-// their event sinks and statistics (jobs J14, J18).
+// their event sinks and statistics.
 #include "discovery.h"
 #include "receive.h"
 #include "gendc.h"

@@ -1,5 +1,5 @@
 // Stand-in for the native SDK: firmware updates (PvGenFUUpdater) and their observers
-// (IUpdaterObserver, job J25). Start runs the update on its own thread: it reads the firmware file
+// (IUpdaterObserver). Start runs the update on its own thread: it reads the firmware file
 // (aPath joined to aFileName) in ten steps, telling the observers what it does and how far it is,
 // and ends with a result computed from the file and the device: a file that cannot be opened, an
 // empty file or a device that is not on the network fails, saying so.
